@@ -1,0 +1,32 @@
+namespace PeltaVel.Classes
+{
+    /// <summary>
+    /// Search-list row whose image IDs are stored per instance, unlike CommonModel's fixed 0.
+    /// </summary>
+    public class FavouriteAccountModel {
+        public string ID { get; set; }
+        public string Number { get; set; }
+        public string Name { get; set; }
+        public int ResImageID { get; set; }
+        public int ResActionImageID { get; set; }
+
+        /// <summary>
+        /// Getters use an empty-string default. ResImageID and ResActionImageID stay 0 until set.
+        /// </summary>
+        public string getID() { return MoodBase.IsNull(ID, ""); }
+        public void setID(string id) { this.ID = id; }
+        public string getNumber() { return MoodBase.IsNull(this.Number, ""); }
+        public void setNumber(string Number) { this.Number = Number; }
+        public string getName() { return MoodBase.IsNull(this.Name, ""); }
+        public void setName(string Name) { this.Name = Name; }
+        public string getTitle() {
+            if (MoodBase.IsMatches(PeltaVel.Properties.Settings.Default.lang, "ar"))
+                return MoodBase.IsNull(Name, "");
+            return MoodBase.IsNull(Name, "");
+        }
+        public void setSearchItemImageResource(int resImageId) { this.ResImageID = resImageId; }
+        public void setSearchItemActionImageResource(int resActionImageId) { this.ResActionImageID = resActionImageId; }
+        public int getSearchItemImageResource() { return ResImageID; }
+        public int getSearchItemActionImageResource() { return ResActionImageID; }
+    }
+}

@@ -1,0 +1,9 @@
+namespace PeltaVel.Classes
+{
+    /// <summary>
+    /// The water region model.
+    /// </summary>
+    public class WaterRegionModel : BaseModel
+    {
+    }
+}

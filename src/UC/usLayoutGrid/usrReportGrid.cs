@@ -1,0 +1,66 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using Telerik.WinControls.UI;
+using System.Globalization;
+using PeltaVel.Classes;
+using PeltaVel.Forms_X;
+using PeltaVel.Messaging_Model;
+using PeltaVel.UC.usLayoutMedia;
+using Telerik.Reporting;
+
+namespace PeltaVel.UC.usLayoutGrid
+{
+    public partial class usrReportGrid : UserControl
+    {
+     
+        IReportDocument initReport()
+        {
+            // Being dynamic, the dataset and parameter names below are only resolved at run time.
+            dynamic databaseReport = MoodBase.GetInstanceReport(ReportType.Account);
+            List<AccountStatementResponseModel.OperationElement> BP = model.ToList();
+
+            // First() throws if model is empty, so at least one line is required. Remove drops
+            // only the first entry equal to that item.
+            BP.Remove(model.ToList().First());
+            databaseReport.accountDataset.DataSource = BP;
+            // The culture change is not restored, so it stays in effect for everything later run
+            // on this thread.
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("en");
+
+            databaseReport.ReportParameters["Credit"].Value = gridReportData.Columns["Credit"].HeaderText;
+
+            databaseReport.ReportParameters["Debit"].Value = gridReportData.Columns["Debit"].HeaderText;
+
+            databaseReport.ReportParameters["Date"].Value = gridReportData.Columns["Date"].HeaderText;
+
+            databaseReport.ReportParameters["Balance"].Value = gridReportData.Columns["Balance"].HeaderText;
+
+            databaseReport.ReportParameters["Notes"].Value = gridReportData.Columns["Notes"].HeaderText;
+
+            databaseReport.ReportParameters["Reference"].Value = gridReportData.Columns["Reference"].HeaderText;
+
+            databaseReport.ReportParameters["DueDate"].Value = gridReportData.Columns["DueDate"].HeaderText;
+            #region "Report Parameter"
+            databaseReport.ReportParameters["AccountName"].Value = modelparam.AccountName;
+
+            databaseReport.ReportParameters["AccountNumber"].Value = modelparam.AccountNumber;
+
+            databaseReport.ReportParameters["FromDate"].Value = modelparam.FromDate;
+
+            databaseReport.ReportParameters["ToDate"].Value = modelparam.ToDate;
+
+            databaseReport.ReportParameters["Currency"].Value = modelparam.Currency;
+
+            databaseReport.ReportParameters["CustomrName"].Value = LoadData.getDataLogin.FullName;
+
+            // The "/" in the format is the culture's date separator, which depends on the culture
+            // set above.
+            databaseReport.ReportParameters["CurrentDate"].Value = DateTime.Now.ToString("yyyy/MM/dd");
+            #endregion
+            return (IReportDocument)databaseReport;
+        }
+    }
+}
