@@ -67,14 +67,14 @@ namespace PeltaVel.Classes
         /// </summary>
         public StateModel getState()
         {
-            return Classes.LoadData.getStates.Where(c => c.getID() == this.getStateID()).FirstOrDefault();
+            return LoadData.getStates.Where(c => c.getID() == this.getStateID()).FirstOrDefault();
         }
         /// <summary>
         /// Same lookup against LoadData.getCities; null when no city ID matches.
         /// </summary>
         public CityModel getCity()
         {
-            return Classes.LoadData.getCities.Where(c => c.getID() == this.getCityID()).FirstOrDefault();
+            return LoadData.getCities.Where(c => c.getID() == this.getCityID()).FirstOrDefault();
         }
 
     }

@@ -20,11 +20,11 @@ namespace PeltaVel.Classes
         /// </summary>
         public CountryModel getCountry()
         {
-            return Classes.LoadData.getCountries.Where(c => c.getID() == this.getCountryID()).FirstOrDefault();
+            return LoadData.getCountries.Where(c => c.getID() == this.getCountryID()).FirstOrDefault();
         }
         public StateModel getState()
         {
-            return Classes.LoadData.getStates.Where(c => c.getID() == this.getStateID()).FirstOrDefault();
+            return LoadData.getStates.Where(c => c.getID() == this.getStateID()).FirstOrDefault();
         }
     }
 }

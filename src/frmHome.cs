@@ -1,0 +1,81 @@
+using System;
+using System.Linq;
+using System.Drawing;
+using System.Windows.Forms;
+using Telerik.WinControls.UI;
+
+namespace PeltaVel
+{
+    /// <summary>
+    /// The main window: the user's name and the tool buttons on top, the content host below.
+    /// </summary>
+    public partial class frmHome : RadForm
+    {
+        private static frmHome instance;
+        public static frmHome GetInstance()
+        {
+            if (instance == null || instance.IsDisposed) instance = new frmHome();
+            return instance;
+        }
+
+        public RadLabel lblNameAccount;
+        public FlowLayoutPanel pnlTools;
+        private Panel pnlTop;
+
+        public frmHome()
+        {
+            InitializeComponent();
+        }
+
+        private void InitializeComponent()
+        {
+            this.pnlTop = new Panel();
+            this.pnlTools = new FlowLayoutPanel();
+            this.lblNameAccount = new RadLabel();
+            this.pnlTop.SuspendLayout();
+            this.SuspendLayout();
+            // pnlTop
+            this.pnlTop.BackColor = BrandColors.Green2C8557;
+            this.pnlTop.Controls.Add(this.pnlTools);
+            this.pnlTop.Controls.Add(this.lblNameAccount);
+            this.pnlTop.Dock = DockStyle.Top;
+            this.pnlTop.Name = "pnlTop";
+            this.pnlTop.Size = new Size(1000, 56);
+            // pnlTools
+            this.pnlTools.Dock = DockStyle.Fill;
+            this.pnlTools.Name = "pnlTools";
+            this.pnlTools.Padding = new Padding(8);
+            // lblNameAccount
+            this.lblNameAccount.Dock = DockStyle.Right;
+            this.lblNameAccount.ForeColor = Color.White;
+            this.lblNameAccount.Font = new Font(LoadData.FontDefultName, 12F, FontStyle.Bold);
+            this.lblNameAccount.Name = "lblNameAccount";
+            this.lblNameAccount.Padding = new Padding(0, 16, 16, 0);
+            this.lblNameAccount.AutoSize = true;
+            // frmHome
+            this.ClientSize = new Size(1000, 700);
+            this.Controls.Add(usrPaymentLayout.GetInstance);
+            this.Controls.Add(this.pnlTop);
+            this.Name = "frmHome";
+            this.StartPosition = FormStartPosition.CenterScreen;
+            this.Text = "PeltaVel";
+            this.ThemeName = "FluentGreen";
+            this.pnlTop.ResumeLayout(false);
+            this.pnlTop.PerformLayout();
+            this.ResumeLayout(false);
+        }
+
+        /// <summary>
+        /// Closes every screen the user has open and empties the content host.
+        /// </summary>
+        public void UnloadExample()
+        {
+            foreach (Form form in OwnedForms) form.Close();
+            foreach (Control screen in usrPaymentLayout.GetInstance.Controls.OfType<Control>().ToArray())
+            {
+                usrPaymentLayout.GetInstance.Controls.Remove(screen);
+                if (screen != usrLogin.GetInstance()) screen.Dispose();
+            }
+        }
+    }
+}
