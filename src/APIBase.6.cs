@@ -6,9 +6,7 @@ using System.Timers;
 using System.Windows.Forms;
 using Newtonsoft.Json;
 using PeltaVel.Classes;
-using PeltaVel.Helper;
 using PeltaVel.Language;
-using TorvedexSecurity;
 using Telerik.WinControls;
 using File = System.IO.File;
 using Timer = System.Timers.Timer;
@@ -21,9 +19,9 @@ namespace PeltaVel
         /// Any exception from the call or the message box returns false instead of propagating, so
         /// callers only learn success or failure.
         /// </summary>
-        public async Task<bool> SendHelperMessage(dynamic prm)
+        public async Task<bool> SendMessage(dynamic prm)
         {
-            CallResultModel callres = null;
+            CallResultModel callres = default(CallResultModel);
             try
             {
                 // ارسال و دریافت داده از سرور
@@ -39,7 +37,7 @@ namespace PeltaVel
             {
                 return false;
             }
-            // Reached only without an exception, so callres is non-null here.
+            // Reached only without an exception.
             return callres.isDone;
         }
     }

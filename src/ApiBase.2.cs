@@ -5,7 +5,6 @@ namespace PeltaVel
     using System;
     using System.Net.Http;
     using System.Net.Http.Headers;
-    using System.Net.Http.Formatting;
     using System.Threading.Tasks;
     using System.Windows.Forms;
     using System.Web;

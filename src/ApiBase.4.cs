@@ -9,14 +9,13 @@ using System.Windows.Forms;
 using Telerik.WinControls;
 using System.Threading.Tasks;
 using PeltaVel.Language;
-using System.Net.Http.Formatting;
 #endregion
 
 namespace PeltaVel
 {
     public partial class ApiBase
     {
-        public async Task<CallResultModel> CallFromServer<T>(dynamic model, int opt)
+        public async Task<CallResultModel> MoneyOpration<T>(dynamic model, int opt)
         {
             CallResultModel result = new CallResultModel();
 
@@ -31,22 +30,16 @@ namespace PeltaVel
                 {
                     switch (opt)
                     {
-                        case (int)OperationType.GetTransferData:
+                        case (int)OperationType.TRANSFER_QUERY:
                             {
                                 // The decrypted reply goes into LoadData, not into result.
                                 LoadData.getDataTransfer = (TransferQueryResponseModel)CryptoHelper.DecryptObject<TransferQueryResponseModel>(result.resultModel.Data);
                             }
                             break;
-                        case (int)OperationType.GetState:
-                            {
-                                MoodBase.DoMessageBox(result.resultModel.Message, lng.Info, MessageBoxButtons.OK, RadMessageIcon.Info);
-                            }
-                            break;
-                        case (int)OperationType.CardInfoQuery:
-                        case (int)OperationType.CardCreditSend:
-                        case (int)OperationType.CardAutomaticCancel:
-                        case (int)OperationType.CardManualCancel:
-                        case (int)OperationType.PhoneBillPayment:
+                        case (int)OperationType.DISPLAY_BALANCE:
+                        case (int)OperationType.REPORT_ACCOUNT:
+                        case (int)OperationType.GetGifts:
+                        case (int)OperationType.GetStatementHasad:
                             {
                                 // Replaces the raw reply with the decrypted payload, so the caller
                                 // must read resultModel as T.

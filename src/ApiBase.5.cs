@@ -14,7 +14,7 @@ namespace PeltaVel
         /// <summary>
         /// migrate client to another PC
         /// </summary>
-        public async Task<bool> MigrateClient(dynamic prm)
+        public async Task<bool> RegisterUser(dynamic prm)
         {
             var resp = default(CallResultModel);
 
@@ -38,10 +38,10 @@ namespace PeltaVel
             return resp.isDone;
         }
         /// <summary>
-        /// Same flow as MigrateClient, but against "ReSendActivateCode". Returns true only when the
+        /// Same flow as RegisterUser, but against "ReSendActivateCode". Returns true only when the
         /// server confirms.
         /// </summary>
-        public async Task<bool> ReSendConfirmationCode(dynamic prm)
+        public async Task<bool> SendActivateCode(dynamic prm)
         {
             var resp = default(CallResultModel);
 

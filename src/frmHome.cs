@@ -20,6 +20,7 @@ namespace PeltaVel
 
         public RadLabel lblNameAccount;
         public FlowLayoutPanel pnlTools;
+        public myButtons btnLogOut;
         private Panel pnlTop;
 
         public frmHome()
@@ -32,6 +33,7 @@ namespace PeltaVel
             this.pnlTop = new Panel();
             this.pnlTools = new FlowLayoutPanel();
             this.lblNameAccount = new RadLabel();
+            this.btnLogOut = new myButtons();
             this.pnlTop.SuspendLayout();
             this.SuspendLayout();
             // pnlTop
@@ -45,6 +47,14 @@ namespace PeltaVel
             this.pnlTools.Dock = DockStyle.Fill;
             this.pnlTools.Name = "pnlTools";
             this.pnlTools.Padding = new Padding(8);
+            this.pnlTools.Visible = false;
+            this.pnlTools.Controls.Add(this.btnLogOut);
+            // btnLogOut
+            this.btnLogOut.BackColor = Color.White;
+            this.btnLogOut.Name = "btnLogOut";
+            this.btnLogOut.Size = new Size(110, 32);
+            this.btnLogOut.Text = Language.lng.LogOut;
+            this.btnLogOut.Click += new EventHandler(this.btnLogOut_Click);
             // lblNameAccount
             this.lblNameAccount.Dock = DockStyle.Right;
             this.lblNameAccount.ForeColor = Color.White;
@@ -63,6 +73,11 @@ namespace PeltaVel
             this.pnlTop.ResumeLayout(false);
             this.pnlTop.PerformLayout();
             this.ResumeLayout(false);
+        }
+
+        private void btnLogOut_Click(object sender, EventArgs e)
+        {
+            MoodBase.LogOutUser();
         }
 
         /// <summary>

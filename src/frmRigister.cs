@@ -1,5 +1,3 @@
-using MyModel;
-using FenbeNia;
 using PeltaVel.CustomTools;
 using PeltaVel.Language;
 using PeltaVel.Properties;
@@ -11,7 +9,6 @@ using System.Linq;
 using System.Windows.Forms;
 using Telerik.WinControls;
 using Telerik.WinControls.UI;
-using static PeltaVel.DBHelper;
 using static System.Windows.Forms.MessageBoxButtons;
 
 

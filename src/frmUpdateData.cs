@@ -9,10 +9,8 @@ using Newtonsoft.Json;
 using PeltaVel.Classes;
 using PeltaVel.CustomTools;
 using PeltaVel.Language;
-using Telerik.Reporting;
 using Telerik.WinControls;
 using Telerik.WinControls.UI;
-using Telerik.WinControls.UI.Docking;
 
 namespace PeltaVel
 {
@@ -97,7 +95,7 @@ namespace PeltaVel
                 JavaScriptSerializer js = new JavaScriptSerializer();
                 // The JSON round trip turns the dynamic server data into a typed T that
                 // XmlSerializer can write.
-                var pObj = js.Deserialize<T>(JsonConvert.SerializeObject(data));
+                dynamic pObj = js.Deserialize<T>(JsonConvert.SerializeObject(data));
 
                 var xmlser = new XmlSerializer(typeof(T));
                 var fileInfo = new FileInfo(fileName);

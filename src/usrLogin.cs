@@ -1,4 +1,7 @@
+using System;
+using System.Collections.Generic;
 using System.Drawing;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 using PeltaVel.CustomTools;
 using PeltaVel.Language;
@@ -31,6 +34,78 @@ namespace PeltaVel
         public usrLogin()
         {
             InitializeComponent();
+            MoodBase.SetTypeText(new Control[] { txtUserName, txtPassword });
+        }
+
+        /// <summary>
+        /// Enter anywhere on the screen logs in.
+        /// </summary>
+        protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
+        {
+            if (keyData == Keys.Enter)
+            {
+                doLogin();
+                return true;
+            }
+            return base.ProcessCmdKey(ref msg, keyData);
+        }
+
+        public async Task doLogin()
+        {
+            MoodBase.StartLoading(frmHome.GetInstance());
+            try
+            {
+                if (!MoodBase.IsValidSuccess(new Control[] { txtUserName, txtPassword })) return;
+                var login = new Dictionary<object, object> {
+                    { "UserName", txtUserName.Text },
+                    { "Password", txtPassword.Text } };
+                if (await ApiBase.GetInstance().PostLogin(login))
+                {
+                    txtPassword.ResetText();
+                    MoodBase.RefrishBtnToolsHome(true);
+                    usrPaymentLayout.GetInstance.Controls.Remove(this);
+                    usrMain m = new usrMain();
+                    m.Dock = DockStyle.Fill;
+                    usrPaymentLayout.GetInstance.Controls.Add(m);
+                }
+            }
+            catch (Exception ex)
+            {
+                MoodBase.DoMessageBox(ex.Message, lng.Error, MessageBoxButtons.OK, Telerik.WinControls.RadMessageIcon.Error);
+            }
+            finally
+            {
+                MoodBase.EndLoading(frmHome.GetInstance());
+            }
+        }
+
+        /// <summary>
+        /// A forgotten password: the service sends a new one to the mobile of the user named.
+        /// </summary>
+        public async Task doResetPassword()
+        {
+            if (!MoodBase.IsValidSuccess(new Control[] { txtUserName })) return;
+            await ApiBase.GetInstance().ResetPassword(new Dictionary<object, object> { { "UserName", txtUserName.Text } });
+        }
+
+        private void btnLogin_Click(object sender, EventArgs e)
+        {
+            doLogin();
+        }
+
+        private void btnRegister_Click(object sender, EventArgs e)
+        {
+            new frmRigister().ShowDialog(frmHome.GetInstance());
+        }
+
+        private void btnActive_Click(object sender, EventArgs e)
+        {
+            MoodBase.LoadScreen(usrActive.GetInstance, usrPaymentLayout.GetInstance, LoadData.ScreenLoadWith.Remove);
+        }
+
+        private void lnkForgetPassword_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            doResetPassword();
         }
 
         private void InitializeComponent()
@@ -90,19 +165,23 @@ namespace PeltaVel
             this.btnLogin.Name = "btnLogin";
             this.btnLogin.Size = new Size(350, 36);
             this.btnLogin.Text = lng.LogIn;
+            this.btnLogin.Click += new EventHandler(this.btnLogin_Click);
             // lnkForgetPassword
             this.lnkForgetPassword.AutoSize = true;
             this.lnkForgetPassword.Name = "lnkForgetPassword";
             this.lnkForgetPassword.Text = lng.ForgetPassword;
+            this.lnkForgetPassword.LinkClicked += new LinkLabelLinkClickedEventHandler(this.lnkForgetPassword_LinkClicked);
             // btnRegister
             this.btnRegister.Margin = new Padding(3, 16, 3, 3);
             this.btnRegister.Name = "btnRegister";
             this.btnRegister.Size = new Size(350, 32);
             this.btnRegister.Text = lng.Register;
+            this.btnRegister.Click += new EventHandler(this.btnRegister_Click);
             // btnActive
             this.btnActive.Name = "btnActive";
             this.btnActive.Size = new Size(350, 32);
             this.btnActive.Text = lng.ActiveDevice;
+            this.btnActive.Click += new EventHandler(this.btnActive_Click);
             // usrLogin
             this.BackColor = Color.White;
             this.Controls.Add(this.pnlLogin);

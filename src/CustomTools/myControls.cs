@@ -15,6 +15,13 @@ namespace PeltaVel
     public class myButtons : RadButton
     {
     }
+
+    /// <summary>
+    /// The program's drop-down list.
+    /// </summary>
+    public class myCmbBox : RadDropDownList
+    {
+    }
 }
 
 namespace PeltaVel.CustomTools
@@ -25,5 +32,40 @@ namespace PeltaVel.CustomTools
     /// </summary>
     public class myTextBoxClear : RadTextBox
     {
+    }
+
+    /// <summary>
+    /// The program's date picker.
+    /// </summary>
+    public class myDatePicker : RadDateTimePicker
+    {
+    }
+
+    /// <summary>
+    /// The title bar of the program's own windows: their title and a close button.
+    /// </summary>
+    public class myTitleBar : RadTitleBar
+    {
+        private readonly System.Windows.Forms.Label title = new System.Windows.Forms.Label { Dock = System.Windows.Forms.DockStyle.Fill, TextAlign = System.Drawing.ContentAlignment.MiddleCenter };
+        private readonly System.Windows.Forms.Button close = new System.Windows.Forms.Button { Dock = System.Windows.Forms.DockStyle.Right, Width = 32, Text = "X", FlatStyle = System.Windows.Forms.FlatStyle.Flat };
+
+        public myTitleBar()
+        {
+            Controls.Add(title);
+            Controls.Add(close);
+            close.Click += (sender, e) => FindForm()?.Close();
+        }
+
+        public Telerik.WinControls.ElementVisibility VisibleCloseButton
+        {
+            get { return close.Visible ? Telerik.WinControls.ElementVisibility.Visible : Telerik.WinControls.ElementVisibility.Collapsed; }
+            set { close.Visible = value == Telerik.WinControls.ElementVisibility.Visible; }
+        }
+
+        protected override void OnParentChanged(System.EventArgs e)
+        {
+            base.OnParentChanged(e);
+            if (Parent != null) title.Text = Parent.Text;
+        }
     }
 }

@@ -46,5 +46,34 @@ namespace PeltaVel.Language
         public static string ForgetPassword => Get("ForgetPassword");
         public static string Register => Get("Register");
         public static string ActiveDevice => Get("ActiveDevice");
+        public static string required => Get("required");
+        public static string notmatch => Get("notmatch");
+        public static string Error => Get("Error");
+        public static string Info => Get("Info");
+        public static string headerQuestion => Get("headerQuestion");
+        public static string LogOut => Get("LogOut");
+        public static string Services => Get("Services");
+        public static string names => Get("names");
+        public static string Startsync => Get("Startsync");
+        public static string yes => Get("yes");
+        public static string no => Get("no");
+        public static string cancle => Get("cancle");
+        public static string WaterRegion => Get("WaterRegion");
+        public static string Taxes => Get("Taxes");
+        public static string Successtasks => Get("Successtasks");
+        public static string States => Get("States");
+        public static string PaymentValues => Get("PaymentValues");
+        public static string Nationalities => Get("Nationalities");
+        public static string Errortasks => Get("Errortasks");
+        public static string ElectricityRegion => Get("ElectricityRegion");
+        public static string Currencies => Get("Currencies");
+        public static string CurreciesPrice => Get("CurreciesPrice");
+        public static string Counteres => Get("Counteres");
+        public static string Cities => Get("Cities");
+        public static string CardTypes => Get("CardTypes");
+        public static string Branches => Get("Branches");
+        public static string All => Get("All");
+        public static string Agents => Get("Agents");
+        public static string UpdateData => Get("UpdateData");
     }
 }

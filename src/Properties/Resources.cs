@@ -27,5 +27,21 @@ namespace PeltaVel.Properties
         {
             return (Bitmap)ResourceManager.GetObject(name, Culture);
         }
+        internal static Bitmap username_icon => Get("username_icon");
+        internal static Bitmap password_icon => Get("password_icon");
+        internal static Bitmap desactive_account_account => Get("desactive_account_account");
+        internal static Bitmap date_icon => Get("date_icon");
+        internal static Bitmap city_icon => Get("city_icon");
+        internal static Bitmap Activetion_code => Get("Activetion_code");
+        internal static Bitmap wire_phone_icon => Get("wire_phone_icon");
+        internal static Bitmap recipient_name_icon => Get("recipient_name_icon");
+        internal static Bitmap personal_code => Get("personal_code");
+        internal static Bitmap mobile_icon => Get("mobile_icon");
+        internal static Bitmap location_icon => Get("location_icon");
+        internal static Bitmap list_icon => Get("list_icon");
+        internal static Bitmap identity_card_icon => Get("identity_card_icon");
+        internal static Bitmap governorate_icon => Get("governorate_icon");
+        internal static Bitmap email_icon => Get("email_icon");
+        internal static Bitmap active_account => Get("active_account");
     }
 }

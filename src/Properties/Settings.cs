@@ -27,5 +27,45 @@ namespace PeltaVel.Properties
             get { return (string)this["UserMobile"]; }
             set { this["UserMobile"] = value; }
         }
+
+        [System.Configuration.UserScopedSetting]
+        [System.Configuration.DefaultSettingValue("")]
+        public string ServerUrl
+        {
+            get { return (string)this["ServerUrl"]; }
+            set { this["ServerUrl"] = value; }
+        }
+
+        [System.Configuration.UserScopedSetting]
+        [System.Configuration.DefaultSettingValue("")]
+        public string DefultUserName
+        {
+            get { return (string)this["DefultUserName"]; }
+            set { this["DefultUserName"] = value; }
+        }
+
+        [System.Configuration.UserScopedSetting]
+        [System.Configuration.DefaultSettingValue("0")]
+        public int count
+        {
+            get { return (int)this["count"]; }
+            set { this["count"] = value; }
+        }
+
+        [System.Configuration.UserScopedSetting]
+        [System.Configuration.DefaultSettingValue("False")]
+        public bool isTimer
+        {
+            get { return (bool)this["isTimer"]; }
+            set { this["isTimer"] = value; }
+        }
+
+        [System.Configuration.UserScopedSetting]
+        [System.Configuration.DefaultSettingValue("")]
+        public string startTimer
+        {
+            get { return (string)this["startTimer"]; }
+            set { this["startTimer"] = value; }
+        }
     }
 }

@@ -1,0 +1,240 @@
+// Stand-in for the web service: HTTP listener, action table, replies and shared helpers.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Text;
+using System.Threading;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+
+namespace PeltaVel.Server
+{
+    /// <summary>A refused request: becomes {"Success": false, "Message": ..., "ErrorCode": Code}.</summary>
+    public class ServiceException : Exception
+    {
+        public int Code { get; }
+        public ServiceException(int code, string message) : base(message) { Code = code; }
+    }
+
+    /// <summary>What a handled request answers: {"Success": true, "Message": ..., "Data": ...}.</summary>
+    public class Reply
+    {
+        public string Message;
+        public object Data;
+        public Reply(string message, object data = null) { Message = message; Data = data; }
+    }
+
+    /// <summary>One request: the JSON body and the Token header (null when absent).</summary>
+    public class Call
+    {
+        public JObject Body;
+        public string Token;
+    }
+
+    /// <summary>The codes of the client's ErrorType that this service uses.</summary>
+    public static class Err
+    {
+        public const int UNKNOW_ERROR = 1;
+        public const int FOUND_SAME_ACCOUNT_NAME = 8;
+        public const int PARAM_IS_REQUERED = 9;
+        public const int INVALID_ACTIVATION_CODE = 12;
+        public const int INVALID_USERNAME = 18;
+        public const int INVALID_MOBILE = 19;
+        public const int INVALID_ACCOUNT_NUMBER = 24;
+        public const int FOUND_A_REGESTERED_USER_BY_ACCOUNT = 30;
+        public const int PASSWORD_NOT_CURRECT = 34;
+        public const int PERSONCODE_NOT_CURRECT = 36;
+        public const int DID_NOT_FIND_TRANSACTION = 40;
+        public const int OLD_PASSWORD_NOT_CURRECT = 42;
+        public const int OLD_PERSONCODE_NOT_CURRECT = 43;
+        public const int PAD_OPERATION_REQUEST_PARAM = 46;
+        public const int INVALID_CONFIRM_CODE = 47;
+        public const int CryptographicException = 51;
+        public const int JsonSerializationException = 52;
+        public const int TRANSACTION_WAS_CONFIRM = 55;
+        public const int USER_IS_NOT_ACTIVATED = 60;
+        public const int USER_IS_DISABLED = 61;
+        public const int THIS_ACCOUNT_IS_NOT_YOUR_ACCOUNT = 66;
+        public const int INVALID_SESSION = 69;
+        public const int COUND_NOT_FIND_PAGE = 85;
+        public const int TOKEN_NOT_SPECIFIED = 135;
+    }
+
+    public partial class StubServer
+    {
+        readonly int port;
+        HttpListener listener;
+        Thread thread;
+        readonly Random random = new Random();
+
+        /// <summary>Everything the service keeps. Lock it while reading from another thread.</summary>
+        public ServerState State { get; }
+
+        /// <summary>Action name (case-insensitive) -> handler.</summary>
+        public readonly Dictionary<string, Func<Call, Reply>> Actions = new Dictionary<string, Func<Call, Reply>>(StringComparer.OrdinalIgnoreCase);
+
+        public StubServer(int port, string seedPath)
+        {
+            this.port = port;
+            State = JsonConvert.DeserializeObject<ServerState>(File.ReadAllText(seedPath));
+            Actions["LogIn"] = LogIn;
+            Actions["ForgetPassword"] = ForgetPassword;
+            Actions["RegisterUser"] = RegisterUser;
+            Actions["ReSendActivateCode"] = ReSendActivateCode;
+            Actions["ActiveDevice"] = ActiveDevice;
+            Actions["getDirectory"] = GetDirectory;
+            Actions["EditOperation"] = EditOperation;
+            Actions["MoneyOperation"] = MoneyOperation;
+            Actions["ConfirmOperation"] = ConfirmOperation;
+            AddEditOperations();
+            AddMoneyOperations();
+        }
+
+        public void Start()
+        {
+            listener = new HttpListener();
+            listener.Prefixes.Add($"http://127.0.0.1:{port}/");
+            listener.Start();
+            thread = new Thread(Loop) { IsBackground = true };
+            thread.Start();
+        }
+
+        public void Stop()
+        {
+            listener?.Close();
+            thread?.Join(2000);
+        }
+
+        void Loop()
+        {
+            while (true)
+            {
+                HttpListenerContext context;
+                try { context = listener.GetContext(); }
+                catch (Exception) { return; } // closed by Stop
+                try { Handle(context); }
+                catch (Exception ex) { Console.WriteLine("request failed: " + ex.Message); }
+            }
+        }
+
+        void Handle(HttpListenerContext context)
+        {
+            string path = context.Request.Url.AbsolutePath;
+            string action = path.StartsWith("/api/", StringComparison.OrdinalIgnoreCase) ? path.Substring(5).Trim('/') : "";
+            string body;
+            using (var reader = new StreamReader(context.Request.InputStream, Encoding.UTF8))
+                body = reader.ReadToEnd();
+
+            JObject reply;
+            lock (State)
+            {
+                try
+                {
+                    if (context.Request.HttpMethod != "POST" || !Actions.TryGetValue(action, out var handler))
+                        throw new ServiceException(Err.COUND_NOT_FIND_PAGE, $"Unknown action '{action}'.");
+                    JObject json;
+                    try { json = string.IsNullOrWhiteSpace(body) ? new JObject() : JObject.Parse(body); }
+                    catch (JsonException) { throw new ServiceException(Err.JsonSerializationException, "The request is not a JSON object."); }
+                    Reply r = handler(new Call { Body = json, Token = context.Request.Headers["Token"] });
+                    reply = new JObject { ["Success"] = true, ["Message"] = r.Message, ["Data"] = r.Data == null ? JValue.CreateNull() : JToken.FromObject(r.Data) };
+                }
+                catch (ServiceException ex)
+                {
+                    reply = new JObject { ["Success"] = false, ["Message"] = ex.Message, ["ErrorCode"] = ex.Code };
+                }
+                catch (Exception ex)
+                {
+                    reply = new JObject { ["Success"] = false, ["Message"] = ex.Message, ["ErrorCode"] = Err.UNKNOW_ERROR };
+                }
+            }
+            Console.WriteLine($"{context.Request.HttpMethod} {path} -> " + ((bool)reply["Success"] ? "ok" : "error " + reply["ErrorCode"]));
+
+            byte[] bytes = Encoding.UTF8.GetBytes(reply.ToString(Formatting.None));
+            context.Response.StatusCode = 200;
+            context.Response.ContentType = "application/json; charset=utf-8";
+            context.Response.ContentLength64 = bytes.Length;
+            context.Response.OutputStream.Write(bytes, 0, bytes.Length);
+            context.Response.Close();
+        }
+
+        // ---------------------------------------------------------------- helpers
+
+        /// <summary>The value of a key (case-insensitive) as text, null when absent or null.</summary>
+        public static string Str(JObject o, string key)
+        {
+            JToken t = o.GetValue(key, StringComparison.OrdinalIgnoreCase);
+            return t == null || t.Type == JTokenType.Null ? null : t.Type == JTokenType.Boolean ? ((bool)t ? "true" : "false") : t.ToString();
+        }
+
+        public static string Required(JObject o, string key)
+        {
+            string value = Str(o, key);
+            if (string.IsNullOrEmpty(value)) throw new ServiceException(Err.PARAM_IS_REQUERED, $"{key} is required.");
+            return value;
+        }
+
+        public static bool Same(string a, string b) => string.Equals(a, b, StringComparison.OrdinalIgnoreCase);
+
+        public User FindUser(string userName) => State.Users.FirstOrDefault(u => Same(u.UserName, userName));
+
+        /// <summary>The user named in the request with the right password, as LogIn checks it.</summary>
+        User CheckCredentials(JObject body)
+        {
+            User user = FindUser(Str(body, "UserName"));
+            if (user == null) throw new ServiceException(Err.INVALID_USERNAME, "The user name is not known.");
+            if (user.Password != Str(body, "Password")) throw new ServiceException(Err.PASSWORD_NOT_CURRECT, "The password is not correct.");
+            if (user.IsDisabled) throw new ServiceException(Err.USER_IS_DISABLED, "This user is disabled.");
+            return user;
+        }
+
+        /// <summary>The logged-in user of the Token header.</summary>
+        public User RequireUser(Call call)
+        {
+            if (string.IsNullOrEmpty(call.Token)) throw new ServiceException(Err.TOKEN_NOT_SPECIFIED, "Please log in first.");
+            if (!State.Sessions.TryGetValue(call.Token, out User user)) throw new ServiceException(Err.INVALID_SESSION, "Your session is not valid; please log in again.");
+            return user;
+        }
+
+        /// <summary>Checks PersonCode where the request carries one.</summary>
+        public static void CheckPersonCode(User user, JObject data)
+        {
+            string code = Str(data, "PersonCode");
+            if (code != null && code != user.PersonCode) throw new ServiceException(Err.PERSONCODE_NOT_CURRECT, "The person code is not correct.");
+        }
+
+        /// <summary>Reads {"Data": encrypted JSON, "OpType": N}.</summary>
+        static JObject DecryptBody(User user, JObject body, out int opType)
+        {
+            if (!int.TryParse(Str(body, "OpType"), out opType)) throw new ServiceException(Err.PAD_OPERATION_REQUEST_PARAM, "The operation type is missing.");
+            string data = Required(body, "Data");
+            try { return JObject.Parse(OmqSecurity.CryptoHelper.Decrypt(data, user.PrivateKey)); }
+            catch (Exception) { throw new ServiceException(Err.CryptographicException, "The request could not be read with your key."); }
+        }
+
+        static string Encrypt(User user, object answer) => OmqSecurity.CryptoHelper.Encrypt(JsonConvert.SerializeObject(answer), user.PrivateKey);
+
+        /// <summary>Prints the text a real service would send by SMS, and records it.</summary>
+        public void SendSms(string mobile, string text)
+        {
+            State.Sms.Add(new SmsMessage { Time = DateTime.Now, Mobile = mobile, Text = text });
+            Console.WriteLine($"SMS to {mobile}: {text}");
+        }
+
+        public string Digits(int count)
+        {
+            var sb = new StringBuilder();
+            for (int i = 0; i < count; i++) sb.Append((char)('0' + random.Next(10)));
+            return sb.ToString();
+        }
+
+        string NewPassword()
+        {
+            const string letters = "abcdefghjkmnpqrstuvwxyzABCDEFGHJKLMNPQRSTUVWXYZ";
+            return new string(Enumerable.Range(0, 5).Select(_ => letters[random.Next(letters.Length)]).ToArray()) + Digits(3);
+        }
+
+        public static string Amount(decimal value) => value.ToString("#,0.##", System.Globalization.CultureInfo.InvariantCulture);
+    }
+}

@@ -1,0 +1,66 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.Threading.Tasks;
+using System.Windows.Forms;
+using PeltaVel.Server;
+using Telerik.WinControls;
+
+namespace PeltaVel.Tests
+{
+    /// <summary>
+    /// Starts the service stand-in on a free port of this machine, points the program at it, and
+    /// answers its message boxes, keeping what they said.
+    /// </summary>
+    public class Service : IDisposable
+    {
+        public readonly StubServer Server;
+        public readonly List<string> Messages = new List<string>();
+        public DialogResult Reply = DialogResult.OK;
+
+        public Service()
+        {
+            TestHome.Use();
+            TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            Server = new StubServer(port, Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "seed.json"));
+            Server.Start();
+            Properties.Settings.Default.ServerUrl = "http://127.0.0.1:" + port + "/";
+            RadMessageBox.Answer = (text, caption, buttons) => { Messages.Add(text); return Reply; };
+            LoadData.getDataLogin = null;
+            File.Delete(MoodBase.GetLocalPath(OmqSecurity.Keys.KeyFile));
+        }
+
+        public ServerState State { get { return Server.State; } }
+
+        /// <summary>
+        /// Runs the window messages until the program's work is done: its awaits come back
+        /// through them, as in the running program.
+        /// </summary>
+        public static void Until(Func<bool> done)
+        {
+            for (int i = 0; i < 400 && !done(); i++)
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(10);
+            }
+        }
+
+        public static void Wait(Task work)
+        {
+            Until(() => work.IsCompleted);
+            work.GetAwaiter().GetResult();
+        }
+
+        public void Dispose()
+        {
+            Server.Stop();
+            RadMessageBox.Answer = null;
+            LoadData.getDataLogin = null;
+        }
+    }
+}
