@@ -21,6 +21,7 @@ namespace PeltaVel
         public RadLabel lblNameAccount;
         public FlowLayoutPanel pnlTools;
         public myButtons btnLogOut;
+        public myButtons btnUpdateData;
         private Panel pnlTop;
 
         public frmHome()
@@ -34,6 +35,7 @@ namespace PeltaVel
             this.pnlTools = new FlowLayoutPanel();
             this.lblNameAccount = new RadLabel();
             this.btnLogOut = new myButtons();
+            this.btnUpdateData = new myButtons();
             this.pnlTop.SuspendLayout();
             this.SuspendLayout();
             // pnlTop
@@ -49,6 +51,13 @@ namespace PeltaVel
             this.pnlTools.Padding = new Padding(8);
             this.pnlTools.Visible = false;
             this.pnlTools.Controls.Add(this.btnLogOut);
+            this.pnlTools.Controls.Add(this.btnUpdateData);
+            // btnUpdateData
+            this.btnUpdateData.BackColor = Color.White;
+            this.btnUpdateData.Name = "btnUpdateData";
+            this.btnUpdateData.Size = new Size(150, 32);
+            this.btnUpdateData.Text = Language.lng.UpdateData;
+            this.btnUpdateData.Click += new EventHandler(this.btnUpdateData_Click);
             // btnLogOut
             this.btnLogOut.BackColor = Color.White;
             this.btnLogOut.Name = "btnLogOut";
@@ -73,6 +82,11 @@ namespace PeltaVel
             this.pnlTop.ResumeLayout(false);
             this.pnlTop.PerformLayout();
             this.ResumeLayout(false);
+        }
+
+        private void btnUpdateData_Click(object sender, EventArgs e)
+        {
+            frmUpdateData.GetInstance().ShowDialog(this);
         }
 
         private void btnLogOut_Click(object sender, EventArgs e)
