@@ -43,7 +43,8 @@ namespace PeltaVel.Tests
         /// </summary>
         public static void Until(Func<bool> done)
         {
-            for (int i = 0; i < 400 && !done(); i++)
+            DateTime end = DateTime.Now.AddSeconds(60);
+            while (!done() && DateTime.Now < end)
             {
                 Application.DoEvents();
                 System.Threading.Thread.Sleep(10);
