@@ -94,7 +94,13 @@ namespace Telerik.WinControls.UI
 
     public class RadCheckedListBox : RadListView
     {
-        public RadCheckedListBox() { CheckBoxes = true; View = View.List; }
+        public RadCheckedListBox()
+        {
+            // One column without a header: a list that, unlike View.List, shows its groups.
+            CheckBoxes = true;
+            HeaderStyle = ColumnHeaderStyle.None;
+            Columns.Add("", 320);
+        }
         public event ListViewItemCancelEventHandler ItemCheckedChanging;
         protected override void OnItemCheck(ItemCheckEventArgs ice)
         {
