@@ -26,7 +26,9 @@ namespace PeltaVel.Tests
 
         private usrActive Activation(string user, string password, string code, string personCode)
         {
+            // Shown first: its Load fills the user name from the settings, as on screen.
             usrActive active = new usrActive();
+            usrPaymentLayout.GetInstance.Controls.Add(active);
             Set(active, "txtUserName", user);
             Set(active, "txtPassword", password);
             Set(active, "txtCodeActive", code);
@@ -55,7 +57,6 @@ namespace PeltaVel.Tests
             string code = service.State.Users.Single(u => u.UserName == "nour").ActivationCode;
             Assert.Contains(service.State.Sms, sms => sms.Text.Contains(code));
             usrActive right = Activation("nour", "Nour@123", code, "2468");
-            usrPaymentLayout.GetInstance.Controls.Add(right);
             Run(right, "btnActive_Click");
             Service.Until(() => LoadData.getDataLogin != null && usrPaymentLayout.GetInstance.Controls.OfType<usrMain>().Any());
             Assert.Equal("nour", LoadData.getDataLogin.UserName);
