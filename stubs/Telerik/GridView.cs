@@ -728,8 +728,8 @@ namespace Telerik.WinControls.UI
 
         private DataGridViewCell FirstVisibleCell(int row)
         {
-            DataGridViewColumn c = base.Columns.GetFirstColumn(DataGridViewElementStates.Visible);
-            return c == null ? null : base.Rows[row].Cells[c.Index];
+            DataGridViewColumn c = base.Columns.Cast<DataGridViewColumn>().OrderBy(x => x.DisplayIndex).FirstOrDefault(x => x.Visible);
+            return c == null ? null : base[c.Index, row];
         }
 
         private GridViewColumn ColumnAt(int index) { return index >= 0 && index < base.Columns.Count ? Columns[base.Columns[index].Name] : null; }
