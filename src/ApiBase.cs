@@ -16,25 +16,25 @@ namespace PeltaVel
     public partial class ApiBase
     {
         /// <summary>
-        /// Being async void, callers cannot await this or catch its exceptions; the try/catch below
-        /// is where errors surface.
+        /// The rates screen awaits this before it shows the prices; errors surface in the
+        /// try/catch below, not to the caller.
         /// </summary>
-        public async void GetCurrencyPrice(int BranchID)
+        public async System.Threading.Tasks.Task GetCurrencyPrice(int BranchID)
         {
 
             try
             {
 
-                var filexml = new FileInfo("CurrencyPrices.xml");
+                var filexml = new FileInfo(MoodBase.ExtractResources(LoadData.FileTables.PricesCurrency));
                 // The service is called only when the file is absent; if the file exists, this
                 // method loads nothing.
                 if (!filexml.Exists)
                 {
-                    CallResultModel ResponseCurrencyPrice = await PostAPI<CurrencyPrices>("getCurrencyPrice", new DirectoryRequest { BranchID = BranchID });
+                    CallResultModel ResponseCurrencyPrice = await PostAPI<dynamic>("getCurrencyPrice", new DirectoryRequest { BranchID = BranchID });
                     var getCurrencyPirces = JsonConvert.DeserializeObject<List<CurrencyPrices.Data>>(ResponseCurrencyPrice.resultModel.Data.CurrencyPrices.ToString());
                     XmlSerializer serializertax = new XmlSerializer(typeof(List<CurrencyPrices.Data>));
                     // The using block closes the stream before the file is read back below.
-                    using (FileStream fsStream = new FileStream("CurrencyPrices.xml", FileMode.Create))
+                    using (FileStream fsStream = new FileStream(filexml.FullName, FileMode.Create))
                         serializertax.Serialize(fsStream, getCurrencyPirces);
                     LoadData.getCurrencyPirces = MoodBase.GetListDirectories<CurrencyPrices.Data>("CurrencyPrices.xml");
                 }

@@ -22,6 +22,7 @@ namespace PeltaVel
         public FlowLayoutPanel pnlTools;
         public myButtons btnLogOut;
         public myButtons btnUpdateData;
+        public myButtons btnServices;
         private Panel pnlTop;
 
         public frmHome()
@@ -36,6 +37,7 @@ namespace PeltaVel
             this.lblNameAccount = new RadLabel();
             this.btnLogOut = new myButtons();
             this.btnUpdateData = new myButtons();
+            this.btnServices = new myButtons();
             this.pnlTop.SuspendLayout();
             this.SuspendLayout();
             // pnlTop
@@ -52,6 +54,13 @@ namespace PeltaVel
             this.pnlTools.Visible = false;
             this.pnlTools.Controls.Add(this.btnLogOut);
             this.pnlTools.Controls.Add(this.btnUpdateData);
+            this.pnlTools.Controls.Add(this.btnServices);
+            // btnServices
+            this.btnServices.BackColor = Color.White;
+            this.btnServices.Name = "btnServices";
+            this.btnServices.Size = new Size(110, 32);
+            this.btnServices.Text = Language.lng.Services;
+            this.btnServices.Click += new EventHandler(this.btnServices_Click);
             // btnUpdateData
             this.btnUpdateData.BackColor = Color.White;
             this.btnUpdateData.Name = "btnUpdateData";
@@ -87,6 +96,15 @@ namespace PeltaVel
         private void btnUpdateData_Click(object sender, EventArgs e)
         {
             frmUpdateData.GetInstance().ShowDialog(this);
+        }
+
+        /// <summary>
+        /// Takes away the screens shown over the services menu.
+        /// </summary>
+        private void btnServices_Click(object sender, EventArgs e)
+        {
+            foreach (Control screen in usrPaymentLayout.GetInstance.Controls.OfType<Control>().Where(c => !(c is usrMain)).ToArray())
+                MoodBase.UnloadLayout(screen);
         }
 
         private void btnLogOut_Click(object sender, EventArgs e)

@@ -220,7 +220,6 @@ namespace PeltaVel
             cmbCityIn.Text = "";
             MoodBase.RefrishFilter(gridViewAgentIn, new System.Collections.Generic.List<Classes.FiltersGrid>()
             {
-                new Classes.FiltersGrid(cmbStateIn, new System.Collections.Generic.List<string>(){ "CityName","StateName" ,"CountryName" }, "CountryName", "1"),
                 new Classes.FiltersGrid(cmbStateIn, new System.Collections.Generic.List<string>(){ "CityName","StateName" }, "StateName", $"{cmbStateIn.SelectedValue}")
             }, FilterOperator.IsEqualTo);
         }

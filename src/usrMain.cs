@@ -15,6 +15,7 @@ namespace PeltaVel
         public usrMain()
         {
             InitializeComponent();
+            AddDirectoryServices();
         }
 
         private void InitializeComponent()

@@ -42,7 +42,8 @@ namespace PeltaVel.CustomTools
     }
 
     /// <summary>
-    /// The title bar of the program's own windows: their title and a close button.
+    /// The title bar of the program's own windows and screens: their title and a close button
+    /// that closes the window, or takes the screen away.
     /// </summary>
     public class myTitleBar : RadTitleBar
     {
@@ -53,7 +54,7 @@ namespace PeltaVel.CustomTools
         {
             Controls.Add(title);
             Controls.Add(close);
-            close.Click += (sender, e) => FindForm()?.Close();
+            close.Click += (sender, e) => { if (Parent is System.Windows.Forms.Form form) form.Close(); else if (Parent != null) MoodBase.UnloadLayout(Parent); };
         }
 
         public Telerik.WinControls.ElementVisibility VisibleCloseButton
@@ -65,7 +66,7 @@ namespace PeltaVel.CustomTools
         protected override void OnParentChanged(System.EventArgs e)
         {
             base.OnParentChanged(e);
-            if (Parent != null) title.Text = Parent.Text;
+            if (Parent != null) { title.Text = Parent.Text; Parent.TextChanged += (sender, args) => title.Text = ((System.Windows.Forms.Control)sender).Text; }
         }
     }
 }

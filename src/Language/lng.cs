@@ -75,5 +75,34 @@ namespace PeltaVel.Language
         public static string All => Get("All");
         public static string Agents => Get("Agents");
         public static string UpdateData => Get("UpdateData");
+        public static string country => Get("country");
+        public static string Name => Get("Name");
+        public static string Address => Get("Address");
+        public static string state => Get("state");
+        public static string city => Get("city");
+        public static string amolat => Get("amolat");
+        public static string algintxt => Get("algintxt");
+        public static string alginimg => Get("alginimg");
+        public static string available => Get("available");
+        public static string notavailable => Get("notavailable");
+        public static string backto => Get("backto");
+        public static string onlytawajod => Get("onlytawajod");
+        public static string is_has_tawajod => Get("is_has_tawajod");
+        public static string phone1 => Get("phone1");
+        public static string BuyPrice => Get("BuyPrice");
+        public static string SellPrice => Get("SellPrice");
+        public static string Messagetype => Get("Messagetype");
+        public static string Suggestion => Get("Suggestion");
+        public static string Enquiry => Get("Enquiry");
+        public static string Complaint => Get("Complaint");
+        public static string AgentDetails => Get("AgentDetails");
+        public static string ContactUs => Get("ContactUs");
+        public static string Help => Get("Help");
+        public static string Records => Get("Records");
+        public static string Bills => Get("Bills");
+        public static string Hasad => Get("Hasad");
+        public static string AccountServices => Get("AccountServices");
+        public static string AccountSettings => Get("AccountSettings");
+        public static string UserAgreement => Get("UserAgreement");
     }
 }

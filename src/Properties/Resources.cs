@@ -43,5 +43,13 @@ namespace PeltaVel.Properties
         internal static Bitmap governorate_icon => Get("governorate_icon");
         internal static Bitmap email_icon => Get("email_icon");
         internal static Bitmap active_account => Get("active_account");
+        internal static Bitmap tawajod_icon => Get("tawajod_icon");
+        internal static Bitmap untawajod_icon => Get("untawajod_icon");
+        internal static Bitmap cancel_icon => Get("cancel_icon");
+        internal static Bitmap brokerage_icon => Get("brokerage_icon");
+        internal static Bitmap fb => Get("fb");
+        internal static Bitmap instg => Get("instg");
+        internal static Bitmap write_icon => Get("write_icon");
+        internal static Bitmap account_type => Get("account_type");
     }
 }

@@ -199,11 +199,12 @@ namespace Telerik.WinControls.UI
     {
         private readonly ComboBox owner;
         public AutoCompleteSuggestHelper(ComboBox owner) { this.owner = owner; }
+        /// <summary>
+        /// Moves through the suggestion list shown while typing. The stand-in has no list of its own
+        /// (the ComboBox suggests by its AutoCompleteMode), so the chosen item stays as it is.
+        /// </summary>
         public void HandleSelectNextOrPrev(bool next)
         {
-            if (owner.Items.Count == 0) return;
-            int index = owner.SelectedIndex + (next ? 1 : -1);
-            owner.SelectedIndex = Math.Max(0, Math.Min(owner.Items.Count - 1, index));
         }
     }
 
@@ -250,6 +251,12 @@ namespace Telerik.WinControls.UI
             SelectedIndexChanged?.Invoke(this, new Data.PositionChangedEventArgs(SelectedIndex));
         }
         public void CloseDropDown() { DroppedDown = false; }
+        /// <summary>Emptying the text of a list that only takes its items leaves nothing chosen.</summary>
+        public override string Text
+        {
+            get { return base.Text; }
+            set { if (string.IsNullOrEmpty(value) && base.DropDownStyle == ComboBoxStyle.DropDownList) SelectedIndex = -1; base.Text = value; }
+        }
         public void BeginInit() { }
         public void EndInit() { }
     }
