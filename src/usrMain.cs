@@ -1,6 +1,8 @@
+using System;
 using System.Drawing;
 using System.Windows.Forms;
 using PeltaVel.Language;
+using PeltaVel.UC.usServicePaymentBills;
 
 namespace PeltaVel
 {
@@ -15,6 +17,21 @@ namespace PeltaVel
         public usrMain()
         {
             InitializeComponent();
+            AddService(lng.TelephoneBill, () => new usrTelephone());
+            AddService(lng.YemenMobileBill, () => new usrYemenMobail());
+            AddService(lng.YOUBill, () => new usrYOU());
+            AddService(lng.SabaFonBill, () => new usrSabaFon());
+            AddService(lng.YBill, () => new usrY());
+        }
+
+        /// <summary>
+        /// Adds an entry to the menu that opens a new screen of the service over the menu.
+        /// </summary>
+        public void AddService(string text, Func<Control> screen)
+        {
+            myButtons entry = new myButtons { Text = text, Size = new Size(220, 70), BackColor = BrandColors.Green3Faa69, ForeColor = Color.White };
+            entry.Click += (sender, e) => MoodBase.LoadScreen(screen(), usrPaymentLayout.GetInstance);
+            this.pnlServices.Controls.Add(entry);
         }
 
         private void InitializeComponent()

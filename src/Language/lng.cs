@@ -75,5 +75,12 @@ namespace PeltaVel.Language
         public static string All => Get("All");
         public static string Agents => Get("Agents");
         public static string UpdateData => Get("UpdateData");
+        public static string linelandlocal => Get("linelandlocal");
+        public static string linelandglobal => Get("linelandglobal");
+        public static string TelephoneBill => Get("TelephoneBill");
+        public static string YemenMobileBill => Get("YemenMobileBill");
+        public static string YOUBill => Get("YOUBill");
+        public static string SabaFonBill => Get("SabaFonBill");
+        public static string YBill => Get("YBill");
     }
 }

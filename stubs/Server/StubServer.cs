@@ -90,6 +90,7 @@ namespace PeltaVel.Server
             Actions["ConfirmOperation"] = ConfirmOperation;
             AddEditOperations();
             AddMoneyOperations();
+            AddBillOperations();
         }
 
         public void Start()

@@ -4,7 +4,7 @@ namespace Telerik.WinControls.Primitives
 {
     public class FillPrimitive : VisualElement { }
     public class BorderPrimitive : VisualElement { }
-    public class TextPrimitive : VisualElement { }
+    public class TextPrimitive : VisualElement { public Paint.ShadowSettings Shadow { get; set; } }
     public class ImagePrimitive : VisualElement { }
 }
 

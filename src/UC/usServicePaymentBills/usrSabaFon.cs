@@ -56,7 +56,7 @@ namespace PeltaVel.UC.usServicePaymentBills
                       {"PersonCode" , txtCode.Text }
                     };
                     frmConfirmBox.PersonCode = txtCode.Text;
-                    ResultParsingModel<bool> Result = await ApiBase.GetInstance().MoneyOpration<bool>(paramerters, 12);
+                    CallResultModel Result = await ApiBase.GetInstance().MoneyOpration<bool>(paramerters, 12);
                     // On failure the fields stay filled so the user can retry.
                     if (!Result.isDone)
                         return;

@@ -100,7 +100,7 @@ namespace PeltaVel.UC.usServicePaymentBills
         private void InitializeComponent()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(usrTelephone));
-            this.cmbTypeNumber = new PeltaVel.CustomTools.myCmbBox();
+            this.cmbTypeNumber = new PeltaVel.myCmbBox();
             this.radLabel3 = new Telerik.WinControls.UI.RadLabel();
             this.radLabel1 = new Telerik.WinControls.UI.RadLabel();
             ((System.ComponentModel.ISupportInitialize)(this.lblWriteMoneyIcon)).BeginInit();

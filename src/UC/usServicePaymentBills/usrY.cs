@@ -177,7 +177,7 @@ namespace PeltaVel.UC.usServicePaymentBills
         private void InitializeComponent()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(usrY));
-            this.cmbCategory = new PeltaVel.CustomTools.myCmbBox();
+            this.cmbCategory = new PeltaVel.myCmbBox();
             Telerik.WinControls.UI.RadListDataItem radListDataItem6 = new Telerik.WinControls.UI.RadListDataItem();
             Telerik.WinControls.UI.RadListDataItem radListDataItem7 = new Telerik.WinControls.UI.RadListDataItem();
             Telerik.WinControls.UI.RadListDataItem radListDataItem8 = new Telerik.WinControls.UI.RadListDataItem();
@@ -185,7 +185,7 @@ namespace PeltaVel.UC.usServicePaymentBills
             Telerik.WinControls.UI.RadListDataItem radListDataItem10 = new Telerik.WinControls.UI.RadListDataItem();
             this.radLabel6 = new Telerik.WinControls.UI.RadLabel();
             this.radLabel5 = new Telerik.WinControls.UI.RadLabel();
-            this.cmbTypeNumber = new PeltaVel.CustomTools.myCmbBox();
+            this.cmbTypeNumber = new PeltaVel.myCmbBox();
             this.radLabel1 = new Telerik.WinControls.UI.RadLabel();
             this.radLabel2 = new Telerik.WinControls.UI.RadLabel();
             ((System.ComponentModel.ISupportInitialize)(this.lblWriteMoneyIcon)).BeginInit();

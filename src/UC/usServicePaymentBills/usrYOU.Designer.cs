@@ -6,7 +6,7 @@ namespace PeltaVel.UC.usServicePaymentBills
         /// Required designer variable.
         /// </summary>
         private System.ComponentModel.IContainer components = null;
-        private PeltaVel.CustomTools.myCmbBox cmbCategory;
+        private PeltaVel.myCmbBox cmbCategory;
         private Telerik.WinControls.UI.RadLabel radLabel6;
         private Telerik.WinControls.UI.RadLabel radLabel5;
 
@@ -42,7 +42,7 @@ namespace PeltaVel.UC.usServicePaymentBills
             Telerik.WinControls.UI.RadListDataItem radListDataItem8 = new Telerik.WinControls.UI.RadListDataItem();
             Telerik.WinControls.UI.RadListDataItem radListDataItem9 = new Telerik.WinControls.UI.RadListDataItem();
             Telerik.WinControls.UI.RadListDataItem radListDataItem10 = new Telerik.WinControls.UI.RadListDataItem();
-            this.cmbCategory = new PeltaVel.CustomTools.myCmbBox();
+            this.cmbCategory = new PeltaVel.myCmbBox();
             this.radLabel6 = new Telerik.WinControls.UI.RadLabel();
             this.radLabel5 = new Telerik.WinControls.UI.RadLabel();
             ((System.ComponentModel.ISupportInitialize)(this.lblWriteMoneyIcon)).BeginInit();

@@ -1,6 +1,5 @@
 using PeltaVel.Classes;
 using PeltaVel.CustomTools;
-using PeltaVel.Helpers;
 using PeltaVel.Language;
 using Telerik.WinControls;
 using System;
@@ -10,7 +9,7 @@ using System.Linq;
 
 namespace PeltaVel.UC.usServicePaymentBills
 {
-    public partial class usrYOU : PeltaVel.UC.usServicePaymentBills.usrParentPayment
+    public partial class usrYOU : PeltaVel.UC.usrParentPayment
     {
         private async void doPayment()
         {

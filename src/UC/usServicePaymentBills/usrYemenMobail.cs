@@ -4,8 +4,6 @@ using Telerik.WinControls;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using ClassLib;
-using CoDHelper;
 using System.ComponentModel;
 using System.Globalization;
 using PeltaVel.Properties;
