@@ -1,6 +1,8 @@
+using System;
 using System.Drawing;
 using System.Windows.Forms;
 using PeltaVel.Language;
+using PeltaVel.UC.usServicePaymentBills;
 
 namespace PeltaVel
 {
@@ -16,6 +18,11 @@ namespace PeltaVel
         {
             InitializeComponent();
             AddDirectoryServices();
+            AddService(lng.TelephoneBill, entry => MoodBase.LoadScreen(new usrTelephone(), usrPaymentLayout.GetInstance));
+            AddService(lng.YemenMobileBill, entry => MoodBase.LoadScreen(new usrYemenMobail(), usrPaymentLayout.GetInstance));
+            AddService(lng.YOUBill, entry => MoodBase.LoadScreen(new usrYOU(), usrPaymentLayout.GetInstance));
+            AddService(lng.SabaFonBill, entry => MoodBase.LoadScreen(new usrSabaFon(), usrPaymentLayout.GetInstance));
+            AddService(lng.YBill, entry => MoodBase.LoadScreen(new usrY(), usrPaymentLayout.GetInstance));
         }
 
         private void InitializeComponent()

@@ -104,5 +104,12 @@ namespace PeltaVel.Language
         public static string AccountServices => Get("AccountServices");
         public static string AccountSettings => Get("AccountSettings");
         public static string UserAgreement => Get("UserAgreement");
+        public static string linelandlocal => Get("linelandlocal");
+        public static string linelandglobal => Get("linelandglobal");
+        public static string TelephoneBill => Get("TelephoneBill");
+        public static string YemenMobileBill => Get("YemenMobileBill");
+        public static string YOUBill => Get("YOUBill");
+        public static string SabaFonBill => Get("SabaFonBill");
+        public static string YBill => Get("YBill");
     }
 }

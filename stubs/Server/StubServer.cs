@@ -91,6 +91,7 @@ namespace PeltaVel.Server
             AddEditOperations();
             AddMoneyOperations();
             AddDirectoryActions();
+            AddBillOperations();
         }
 
         public void Start()
