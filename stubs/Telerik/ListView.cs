@@ -15,7 +15,7 @@ namespace Telerik.WinControls.UI
         public string Text { get { return Group.Header; } set { Group.Header = value; } }
     }
 
-    public class ListViewDataItem
+    public partial class ListViewDataItem
     {
         internal readonly ListViewItem Item = new ListViewItem();
         private ListViewDataItemGroup group;
@@ -38,7 +38,7 @@ namespace Telerik.WinControls.UI
     }
     public delegate void ListViewItemCancelEventHandler(object sender, ListViewItemCancelEventArgs e);
 
-    public class ListViewDataItemCollection : Collection<ListViewDataItem>
+    public partial class ListViewDataItemCollection : Collection<ListViewDataItem>
     {
         private readonly RadListView owner;
         internal ListViewDataItemCollection(RadListView owner) { this.owner = owner; }
@@ -73,7 +73,7 @@ namespace Telerik.WinControls.UI
         public void AddRange(params ListViewDataItemGroup[] groups) { foreach (ListViewDataItemGroup group in groups) Add(group); }
     }
 
-    public class RadListView : ListView, ISupportInitialize
+    public partial class RadListView : ListView, ISupportInitialize
     {
         public RadListView()
         {

@@ -269,7 +269,7 @@ namespace Telerik.WinControls.UI
         public RadMaskedEditBoxElement TextBoxElement { get { return (RadMaskedEditBoxElement)GetChildAt(2).GetChildAt(1); } }
     }
 
-    public class RadDateTimePicker : DateTimePicker, ISupportInitialize
+    public partial class RadDateTimePicker : DateTimePicker, ISupportInitialize
     {
         public RadDateTimePicker()
         {
