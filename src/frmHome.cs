@@ -22,6 +22,7 @@ namespace PeltaVel
         public FlowLayoutPanel pnlTools;
         public myButtons btnLogOut;
         public myButtons btnUpdateData;
+        public myButtons btnAccount;
         private Panel pnlTop;
 
         public frmHome()
@@ -36,6 +37,7 @@ namespace PeltaVel
             this.lblNameAccount = new RadLabel();
             this.btnLogOut = new myButtons();
             this.btnUpdateData = new myButtons();
+            this.btnAccount = new myButtons();
             this.pnlTop.SuspendLayout();
             this.SuspendLayout();
             // pnlTop
@@ -52,12 +54,19 @@ namespace PeltaVel
             this.pnlTools.Visible = false;
             this.pnlTools.Controls.Add(this.btnLogOut);
             this.pnlTools.Controls.Add(this.btnUpdateData);
+            this.pnlTools.Controls.Add(this.btnAccount);
             // btnUpdateData
             this.btnUpdateData.BackColor = Color.White;
             this.btnUpdateData.Name = "btnUpdateData";
             this.btnUpdateData.Size = new Size(150, 32);
             this.btnUpdateData.Text = Language.lng.UpdateData;
             this.btnUpdateData.Click += new EventHandler(this.btnUpdateData_Click);
+            // btnAccount
+            this.btnAccount.BackColor = Color.White;
+            this.btnAccount.Name = "btnAccount";
+            this.btnAccount.Size = new Size(150, 32);
+            this.btnAccount.Text = Language.lng.Settings;
+            this.btnAccount.Click += new EventHandler(this.btnAccount_Click);
             // btnLogOut
             this.btnLogOut.BackColor = Color.White;
             this.btnLogOut.Name = "btnLogOut";
@@ -87,6 +96,16 @@ namespace PeltaVel
         private void btnUpdateData_Click(object sender, EventArgs e)
         {
             frmUpdateData.GetInstance().ShowDialog(this);
+        }
+
+        /// <summary>
+        /// Opens the settings window as a window this one owns, so that signing out closes it.
+        /// </summary>
+        private void btnAccount_Click(object sender, EventArgs e)
+        {
+            SettingLayout.frmAccount account = SettingLayout.frmAccount.GetInstance();
+            account.Owner = this;
+            account.ShowDialog(this);
         }
 
         private void btnLogOut_Click(object sender, EventArgs e)

@@ -69,3 +69,13 @@ namespace PeltaVel.CustomTools
         }
     }
 }
+
+namespace PeltaVel.CustomTools
+{
+    /// <summary>
+    /// The program's pop-up editor: a summary text that opens a panel of the fields behind it.
+    /// </summary>
+    public class myPopupEditor : RadPopupEditor
+    {
+    }
+}

@@ -75,5 +75,18 @@ namespace PeltaVel.Language
         public static string All => Get("All");
         public static string Agents => Get("Agents");
         public static string UpdateData => Get("UpdateData");
+        public static string YouNotChange => Get("YouNotChange");
+        public static string PersonCode => Get("PersonCode");
+        public static string OK => Get("OK");
+        public static string ConfirmOperation => Get("ConfirmOperation");
+        public static string OldPassword => Get("OldPassword");
+        public static string NewPassword => Get("NewPassword");
+        public static string RepeatNewPassword => Get("RepeatNewPassword");
+        public static string Change => Get("Change");
+        public static string Settings => Get("Settings");
+        public static string Profile => Get("Profile");
+        public static string ChangePassword => Get("ChangePassword");
+        public static string ChangePersonCode => Get("ChangePersonCode");
+        public static string DisplayBalance => Get("DisplayBalance");
     }
 }

@@ -43,5 +43,7 @@ namespace PeltaVel.Properties
         internal static Bitmap governorate_icon => Get("governorate_icon");
         internal static Bitmap email_icon => Get("email_icon");
         internal static Bitmap active_account => Get("active_account");
+        internal static Bitmap account_type => Get("account_type");
+        internal static Bitmap BackgroundListGefts => Get("BackgroundListGefts");
     }
 }

@@ -56,22 +56,21 @@ namespace PeltaVel.SettingLayout
             txtName4.Text = LoadData.getDataLogin.FourthName;
 
             popEditorName.Text = LoadData.getDataLogin.FullName;
-            txtCard.Text = LoadData.getDataLogin.CardTypeID;
+            txtCard.Text = LoadData.getDataLogin.CardNumber;
             txtEmail.Text = LoadData.getDataLogin.Email;
             txtPlace.Text = LoadData.getDataLogin.CardPlaceIssue;
             txtTelephone.Text = LoadData.getDataLogin.LandLine;
             txtAddress.Text = LoadData.getDataLogin.Address;
 
-            // int.Parse throws on a null or non-numeric ID, which stops Load.
-            cmbCardType.SelectedValue = int.Parse(LoadData.getDataLogin.CardTypeID);
-            cmbCity.SelectedValue = int.Parse(LoadData.getDataLogin.CityID);
-            cmbState.SelectedValue = int.Parse(LoadData.getDataLogin.StateID);
+            cmbCardType.SelectedValue = LoadData.getDataLogin.CardTypeID;
+            cmbCity.SelectedValue = LoadData.getDataLogin.CityID;
+            cmbState.SelectedValue = LoadData.getDataLogin.StateID;
 
             dateTimePickerBrith.Text = LoadData.getDataLogin.DateOfBirth;
             dateTimePickerStart.Text = LoadData.getDataLogin.CardDateIssue;
             dateTimePickerEnd.Text = LoadData.getDataLogin.CardDateExpired;
 
-            popEditorCard.Text = LoadData.getDataLogin.CardTypeID + "[ " + LoadData.getDataLogin.CardDateIssue + " - " + LoadData.getDataLogin.CardDateExpired + " ]";
+            popEditorCard.Text = LoadData.getDataLogin.CardNumber + "[ " + LoadData.getDataLogin.CardDateIssue + " - " + LoadData.getDataLogin.CardDateExpired + " ]";
         }
         /// <summary>
         /// Reloads from the local copy, which holds saved values after a successful update.
@@ -135,11 +134,11 @@ namespace PeltaVel.SettingLayout
                     {"ThirdName",txtName3.Text},
                     {"FourthName",txtName4.Text},
                     {"FullName",popEditorName.Text},
-                    {"CardID",txtCard.Text},
+                    {"CardNumber",txtCard.Text},
                     {"Email",txtEmail.Text},
                     {"CardPlaceIssue",txtPlace.Text},
                     {"LandLine",txtTelephone.Text},
-                    {"CardType",cmbCardType.SelectedValue.ToString()},
+                    {"CardTypeID",cmbCardType.SelectedValue.ToString()},
                     {"CityID",cmbCity.SelectedValue.ToString()},
                     {"StateID",cmbState.SelectedValue.ToString()},
                     {"DateOfBirth",dateTimePickerBrith.Text},
@@ -152,13 +151,13 @@ namespace PeltaVel.SettingLayout
                 Dictionary<object, object> onlyChange = new Dictionary<object, object>();
 
                 Type type = typeof(LoginResponseData);
-                foreach (var item in type.GetProperties())
+                foreach (var item in type.GetFields())
                 {
                     if (New.ContainsKey(item.Name))
                     {
                         // Both sides go through string concatenation, so null and empty text count
                         // as equal, and values are compared by their string form. Only keys
-                        // matching a public property of LoginResponseData are compared and sent.
+                        // matching a public field of LoginResponseData are compared and sent.
                         if ((((object)New[item.Name]) + "") != (item.GetValue(LoadData.getDataLogin) + ""))
                         {
                             onlyChange.Add(item.Name, New[item.Name]);
@@ -182,7 +181,7 @@ namespace PeltaVel.SettingLayout
                     // This pass repeats the change test against the still-unmodified local copy,
                     // so it picks exactly the keys in onlyChange. Nothing may update getDataLogin
                     // between the send and this loop.
-                    foreach (var item in type.GetProperties())
+                    foreach (var item in type.GetFields())
                     {
                         if (New.ContainsKey(item.Name))
                         {

@@ -102,7 +102,7 @@ namespace PeltaVel.Tests
             frmUpdateData update = frmUpdateData.GetInstance();
             update.Show();
             Run(update, "btnUpdate_Click");
-            Service.Until(() => LoadData.getStates.Count > 0 && LoadData.getCities.Count > 0);
+            Service.Until(() => LoadData.getStates.Count > 0 && LoadData.getCities.Count > 0 && LoadData.WaitingBar.Parent == null);
             update.Close();
 
             Assert.Equal(LoadData.getStates.Count, MoodBase.GetListDirectories<StateModel>(LoadData.FileTables.States).Count);

@@ -1,9 +1,4 @@
 using System.Windows.Forms;
-using PeltaVel.CustomTools;
-using PeltaVel.Properties;
-using SaleDepartment.Rpc;
-using SaleDepartment;
-using Billing.Repository.Account;
 
 namespace PeltaVel.SettingLayout.LayoutAccount
 {

@@ -3,10 +3,7 @@ using System.Linq;
 using System.Windows.Forms;
 using PeltaVel.CustomTools;
 using Telerik.WinControls.UI;
-using Billing.Repository.Account;
-using SaleDepartment.Rpc;
 using PeltaVel.Properties;
-using SaleDepartment;
 
 namespace PeltaVel.SettingLayout.LayoutAccount
 {
