@@ -23,6 +23,7 @@ namespace PeltaVel
         public myButtons btnLogOut;
         public myButtons btnUpdateData;
         public myButtons btnServices;
+        public myButtons btnAccount;
         private Panel pnlTop;
 
         public frmHome()
@@ -38,6 +39,7 @@ namespace PeltaVel
             this.btnLogOut = new myButtons();
             this.btnUpdateData = new myButtons();
             this.btnServices = new myButtons();
+            this.btnAccount = new myButtons();
             this.pnlTop.SuspendLayout();
             this.SuspendLayout();
             // pnlTop
@@ -61,12 +63,19 @@ namespace PeltaVel
             this.btnServices.Size = new Size(110, 32);
             this.btnServices.Text = Language.lng.Services;
             this.btnServices.Click += new EventHandler(this.btnServices_Click);
+            this.pnlTools.Controls.Add(this.btnAccount);
             // btnUpdateData
             this.btnUpdateData.BackColor = Color.White;
             this.btnUpdateData.Name = "btnUpdateData";
             this.btnUpdateData.Size = new Size(150, 32);
             this.btnUpdateData.Text = Language.lng.UpdateData;
             this.btnUpdateData.Click += new EventHandler(this.btnUpdateData_Click);
+            // btnAccount
+            this.btnAccount.BackColor = Color.White;
+            this.btnAccount.Name = "btnAccount";
+            this.btnAccount.Size = new Size(150, 32);
+            this.btnAccount.Text = Language.lng.Settings;
+            this.btnAccount.Click += new EventHandler(this.btnAccount_Click);
             // btnLogOut
             this.btnLogOut.BackColor = Color.White;
             this.btnLogOut.Name = "btnLogOut";
@@ -105,6 +114,16 @@ namespace PeltaVel
         {
             foreach (Control screen in usrPaymentLayout.GetInstance.Controls.OfType<Control>().Where(c => !(c is usrMain)).ToArray())
                 MoodBase.UnloadLayout(screen);
+        }
+
+        /// <summary>
+        /// Opens the settings window as a window this one owns, so that signing out closes it.
+        /// </summary>
+        private void btnAccount_Click(object sender, EventArgs e)
+        {
+            SettingLayout.frmAccount account = SettingLayout.frmAccount.GetInstance();
+            account.Owner = this;
+            account.ShowDialog(this);
         }
 
         private void btnLogOut_Click(object sender, EventArgs e)

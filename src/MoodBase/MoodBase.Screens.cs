@@ -28,10 +28,12 @@ namespace PeltaVel
         private static readonly string[] NumberKinds = { "Number", "Phone", "Telephone", "PersonCode", "CodeNumber", "person_card" };
 
         /// <summary>
-        /// Shows the waiting bar over a screen while it waits on the service.
+        /// Shows the waiting bar over a screen while it waits on the service. A bar that went
+        /// with a closed window is made anew.
         /// </summary>
         public static void StartLoading(this Control target)
         {
+            if (LoadData.WaitingBar.IsDisposed) LoadData.WaitingBar = null;
             LoadData.WaitingBar.Dock = DockStyle.Bottom;
             target.Controls.Add(LoadData.WaitingBar);
             LoadData.WaitingBar.BringToFront();

@@ -51,5 +51,6 @@ namespace PeltaVel.Properties
         internal static Bitmap instg => Get("instg");
         internal static Bitmap write_icon => Get("write_icon");
         internal static Bitmap account_type => Get("account_type");
+        internal static Bitmap BackgroundListGefts => Get("BackgroundListGefts");
     }
 }
