@@ -49,7 +49,9 @@ namespace PeltaVel.Server
                 {
                     CheckBalance(account, total);
                     account.Post(BillCurrency, total, 0, $"{name} bill {number}", opType);
-                    return $"The {name} bill of {number} was paid. Balance: {Amount(account.Balances[BillCurrency])} {BillCurrency}.";
+                    string paid = $"The {name} bill of {number} was paid. Balance: {Amount(account.Balances[BillCurrency])} {BillCurrency}.";
+                    SendSms(user.Profile.Mobile, paid);
+                    return paid;
                 });
             };
         }

@@ -56,6 +56,7 @@ namespace PeltaVel.Tests
             Assert.Contains(service.State.Sms, sms => sms.Text.Contains(code));
             usrActive right = Activation("nour", "Nour@123", code, "2468");
             usrPaymentLayout.GetInstance.Controls.Add(right);
+            Set(right, "txtUserName", "nour"); // shown in a window already open, its Load puts the saved user name there
             Run(right, "btnActive_Click");
             Service.Until(() => LoadData.getDataLogin != null && usrPaymentLayout.GetInstance.Controls.OfType<usrMain>().Any());
             Assert.Equal("nour", LoadData.getDataLogin.UserName);
@@ -102,7 +103,7 @@ namespace PeltaVel.Tests
             frmUpdateData update = frmUpdateData.GetInstance();
             update.Show();
             Run(update, "btnUpdate_Click");
-            Service.Until(() => LoadData.getStates.Count > 0 && LoadData.getCities.Count > 0);
+            Service.Until(() => LoadData.getStates.Count > 0 && LoadData.getCities.Count > 0 && LoadData.WaitingBar.Parent == null);
             update.Close();
 
             Assert.Equal(LoadData.getStates.Count, MoodBase.GetListDirectories<StateModel>(LoadData.FileTables.States).Count);
