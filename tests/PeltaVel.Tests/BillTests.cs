@@ -75,6 +75,7 @@ namespace PeltaVel.Tests
             screen.txtAmount.Text = "1500";
             Pay(screen, "01444555");
             Choose(lineType, Language.lng.linelandglobal);
+            screen.cmbAccount.SelectedIndex = 0; // a payment clears the choices
             screen.txtAmount.Text = "2500";
             Pay(screen, "01444555");
 
