@@ -124,5 +124,12 @@ namespace PeltaVel.Language
         public static string ChangePassword => Get("ChangePassword");
         public static string ChangePersonCode => Get("ChangePersonCode");
         public static string DisplayBalance => Get("DisplayBalance");
+        public static string Gifts => Get("Gifts");
+        public static string GiftsTransfer => Get("GiftsTransfer");
+        public static string HasadReport => Get("HasadReport");
+        public static string Points => Get("Points");
+        public static string point => Get("point");
+        public static string notdata => Get("notdata");
+        public static string FileSaved => Get("FileSaved");
     }
 }

@@ -14,14 +14,14 @@ namespace PeltaVel
         }
 
         /// <summary>
-        /// Sets each input up for the kind its Tag names: numbers take digits only.
+        /// Sets each input up for the kind its Tag names (read as keys are pressed, so a Tag given
+        /// later counts): numbers take digits only.
         /// </summary>
         public static void SetTypeText(params Control[] controls)
         {
             foreach (Control control in controls)
             {
-                if (NumberKinds.Contains(control.Tag + ""))
-                    control.KeyPress += (sender, e) => e.Handled = !char.IsDigit(e.KeyChar) && !char.IsControl(e.KeyChar);
+                control.KeyPress += (sender, e) => e.Handled = NumberKinds.Contains(control.Tag + "") && !char.IsDigit(e.KeyChar) && !char.IsControl(e.KeyChar);
             }
         }
 

@@ -52,5 +52,10 @@ namespace PeltaVel.Properties
         internal static Bitmap write_icon => Get("write_icon");
         internal static Bitmap account_type => Get("account_type");
         internal static Bitmap BackgroundListGefts => Get("BackgroundListGefts");
+        internal static Bitmap hasad_txtbox_gift_icon_2x => Get("hasad_txtbox_gift_icon_2x");
+        internal static Bitmap hasad_txtbox_points_icon_2x => Get("hasad_txtbox_points_icon_2x");
+        internal static Bitmap hasad_txtbox_num_id_icon_2x => Get("hasad_txtbox_num_id_icon_2x");
+        internal static Bitmap to_icon => Get("to_icon");
+        internal static Bitmap menu_icon => Get("menu_icon");
     }
 }

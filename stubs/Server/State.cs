@@ -17,6 +17,8 @@ namespace PeltaVel.Server
         /// <summary>Two-step operations, pending and confirmed.</summary>
         public List<PendingOperation> Transactions = new List<PendingOperation>();
         public long NextTransactionID = 100001;
+        /// <summary>The Hasad gifts and their offers.</summary>
+        public List<Gift> Gifts = new List<Gift>();
         /// <summary>Login token -> user.</summary>
         [JsonIgnore] public Dictionary<string, User> Sessions = new Dictionary<string, User>();
     }
@@ -81,6 +83,7 @@ namespace PeltaVel.Server
         public string CustomerNumber;
         public string Mobile;
         public long Points;
+        public List<HasadMovement> Movements = new List<HasadMovement>();
     }
 
     public class Account

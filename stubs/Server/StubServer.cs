@@ -92,6 +92,7 @@ namespace PeltaVel.Server
             AddMoneyOperations();
             AddDirectoryActions();
             AddBillOperations();
+            AddHasadOperations();
         }
 
         public void Start()

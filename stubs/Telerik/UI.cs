@@ -98,6 +98,7 @@ namespace Telerik.WinControls.UI
         public RadElement GetChildAt(int index) { return RootElement.GetChildAt(index); }
         public RadButtonElement ButtonElement { get { return (RadButtonElement)GetChildAt(0); } }
         public event ToolTipTextNeededEventHandler ToolTipTextNeeded;
+        public bool EnableTheming { get; set; }
         public void BeginInit() { }
         public void EndInit() { }
     }
@@ -133,7 +134,7 @@ namespace Telerik.WinControls.UI
     {
         public RadPanel()
         {
-            RootElement = Tree.Root(this, new RadPanelElement().With(new FillPrimitive(), new BorderPrimitive()));
+            RootElement = Tree.Root(this, new RadPanelElement().With(new FillPrimitive(), new BorderPrimitive(), new TextPrimitive()));
         }
         public string ThemeName { get; set; }
         public RootRadElement RootElement { get; }

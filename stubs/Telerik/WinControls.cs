@@ -145,6 +145,12 @@ namespace Telerik.WinControls
         public Image BackgroundImage { get; set; }
         public ImageLayout BackgroundImageLayout { get; set; }
         public ImageLayout ImageLayout { get; set; }
+        public Color ShadowColor { get; set; }
+        public int ShadowDepth { get; set; }
+        public bool BorderVisible { get; set; }
+        public SizeF ScaleTransform { get; set; }
+        public bool MeasureTrailingSpaces { get; set; }
+        public bool FlipText { get; set; }
     }
 
     /// <summary>

@@ -7,7 +7,7 @@ using System.Globalization;
 using System.Windows.Forms;
 using Telerik.WinControls.UI;
 using Telerik.Reporting;
-using PeltaVel.Classes.GiftStatementResponse;
+using static PeltaVel.Classes.GiftStatementResponse;
 using PeltaVel.Models.MyModels;
 
 namespace PeltaVel.UC.usLayoutGrid

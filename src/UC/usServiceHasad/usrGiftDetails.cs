@@ -50,7 +50,7 @@ namespace PeltaVel.UC.usServiceHasad
 
         private void usrGiftDetails_Load(object sender, EventArgs e)
             {
-            MoodBase.SetTypeText(txtCode, txtCode, txtPhone);
+            MoodBase.SetTypeText(txtCode, cmbTsrgets, txtPhone);
             lblNameData.Text = gift.Name;
             lblNotesData.Text = gift.Description;
             lblPointsData.Text = gift.OfferElement.GiftPoint;

@@ -31,7 +31,7 @@ namespace PeltaVel.UC.usServiceHasad
                     {"ToDate", string.Format("{0:yyyy/MM/dd}", pkrEndDate.Text)},
                     {"PersonCode", txtCode.Text}
                 };
-                Components.frmConfirmBox.PersonCode = txtCode.Text;
+                frmConfirmBox.PersonCode = txtCode.Text;
                 var item =
                  await ApiBase.GetInstance().MoneyOpration<Classes.GiftStatementResponse>(dic, 34);
                 if (item.isDone)
@@ -48,7 +48,7 @@ namespace PeltaVel.UC.usServiceHasad
                             ToDate = pkrEndDate.Text
                         };
                         MoodBase.LoadScreen(new UC.usLayoutGrid.usrReportGridHasad(item.resultModel.Elements, param),
-                           UC.usServicePayment.usrPaymentLayout.GetInstance, LoadData.ScreenLoadWith.Remove);
+                           usrPaymentLayout.GetInstance, LoadData.ScreenLoadWith.Remove);
                     }
                     else
                     {

@@ -1,0 +1,73 @@
+using System;
+using System.Drawing;
+using System.IO;
+using System.Net.Http;
+using System.Threading.Tasks;
+using System.Windows.Forms;
+using PeltaVel.Language;
+using Telerik.Reporting;
+using Telerik.Reporting.Processing;
+using Telerik.WinControls;
+
+namespace PeltaVel
+{
+    public static partial class MoodBase
+    {
+        /// <summary>
+        /// The program's font at the given size and style.
+        /// </summary>
+        public static Font GetFont(float size, FontStyle style)
+        {
+            return new Font(LoadData.FontDefultName, size, style);
+        }
+
+        /// <summary>
+        /// The picture of a gift from the service; a blank placeholder where it names none or the
+        /// picture cannot be had.
+        /// </summary>
+        public static async Task<Image> LoadImageFromUrl(string url, string giftTypeID, int cardType)
+        {
+            if (!string.IsNullOrWhiteSpace(url))
+            {
+                try
+                {
+                    using (HttpClient client = new HttpClient())
+                        return Image.FromStream(new MemoryStream(await client.GetByteArrayAsync(url)));
+                }
+                catch (Exception) { }
+            }
+            return Properties.Resources.hasad_txtbox_gift_icon_2x;
+        }
+
+        /// <summary>
+        /// A new report of the given type, to be filled with its data set and parameters.
+        /// </summary>
+        public static object GetInstanceReport(ReportType type)
+        {
+            switch (type)
+            {
+                case ReportType.Hasad:
+                    return new Reports.ReportHasad();
+                default:
+                    throw new NotSupportedException(type.ToString());
+            }
+        }
+
+        /// <summary>Shows the save dialog; tests answer it here.</summary>
+        internal static Func<SaveFileDialog, DialogResult> ShowSaveDialog = dialog => dialog.ShowDialog();
+
+        /// <summary>
+        /// Renders the report as a PDF into the file the user chooses.
+        /// </summary>
+        public static void StartExportFile(Control owner, IReportDocument report)
+        {
+            using (SaveFileDialog dialog = new SaveFileDialog { Filter = "PDF (*.pdf)|*.pdf", DefaultExt = "pdf", FileName = ((Report)report).DocumentName + ".pdf" })
+            {
+                if (ShowSaveDialog(dialog) != DialogResult.OK) return;
+                RenderingResult result = new ReportProcessor().RenderReport("PDF", report, null);
+                File.WriteAllBytes(dialog.FileName, result.DocumentBytes);
+                DoMessageBox(lng.FileSaved + " " + dialog.FileName, lng.Info, MessageBoxButtons.OK, RadMessageIcon.Info);
+            }
+        }
+    }
+}
