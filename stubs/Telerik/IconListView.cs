@@ -106,7 +106,9 @@ namespace Telerik.WinControls.UI
                 foreach (object element in list)
                 {
                     string text = DisplayMember == null ? element + "" : element.GetType().GetProperty(DisplayMember)?.GetValue(element) + "";
-                    ListViewDataItem item = new ListViewDataItem(ViewType == ListViewType.IconsView ? "" : text) { DataBoundItem = element };
+                    // A tile's text is drawn in its image; its label is a blank (Mono lays an item
+                    // with no text at all over the whole width).
+                    ListViewDataItem item = new ListViewDataItem(ViewType == ListViewType.IconsView ? " " : text) { DataBoundItem = element };
                     Items.Add(item);
                     if (ViewType != ListViewType.IconsView) continue;
                     var e = new ListViewVisualItemCreatingEventArgs(new IconListViewVisualItem(), ViewType);
