@@ -124,5 +124,14 @@ namespace PeltaVel.Language
         public static string ChangePassword => Get("ChangePassword");
         public static string ChangePersonCode => Get("ChangePersonCode");
         public static string DisplayBalance => Get("DisplayBalance");
+        public static string notdata => Get("notdata");
+        public static string Withdrawalnotice => Get("Withdrawalnotice");
+        public static string withdraw_sub_title => Get("withdraw_sub_title");
+        public static string Depositnotice => Get("Depositnotice");
+        public static string deposit_sub_title => Get("deposit_sub_title");
+        public static string Mr => Get("Mr");
+        public static string AccountStatement => Get("AccountStatement");
+        public static string ChooseTypeNotice => Get("ChooseTypeNotice");
+        public static string PrintNotice => Get("PrintNotice");
     }
 }

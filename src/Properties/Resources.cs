@@ -52,5 +52,6 @@ namespace PeltaVel.Properties
         internal static Bitmap write_icon => Get("write_icon");
         internal static Bitmap account_type => Get("account_type");
         internal static Bitmap BackgroundListGefts => Get("BackgroundListGefts");
+        internal static Bitmap currency_type_icon => Get("currency_type_icon");
     }
 }

@@ -92,6 +92,7 @@ namespace PeltaVel.Server
             AddMoneyOperations();
             AddDirectoryActions();
             AddBillOperations();
+            Queries[24] = ReportAccount; // REPORT_ACCOUNT
         }
 
         public void Start()

@@ -1,6 +1,6 @@
 // Stand-in for Telerik UI for WinForms: RadPopupEditor (a text box with a drop button that opens
 // its AssociatedControl in a pop-up), RadPopupContainer (the panel shown there), and the date
-// picker's Value and Text (before the earliest date it shows, and before it is on screen).
+// picker's Value and Text (before the earliest date it shows, before it is on screen, and empty once cleared).
 using System;
 using System.ComponentModel;
 using System.Drawing;
@@ -131,14 +131,53 @@ namespace Telerik.WinControls.UI
         public new DateTime Value
         {
             get { return base.Value; }
-            set { base.Value = value < MinDate ? MinDate : value; }
+            set { ShowDate(); base.Value = value < MinDate ? MinDate : value; }
         }
 
-        /// <summary>The value in the picker's format, whether or not the picker is on screen yet.</summary>
+        /// <summary>The value in the picker's format, whether or not the picker is on screen yet; empty while the picker holds no date.</summary>
         public override string Text
         {
-            get { return Value.ToString(Format == DateTimePickerFormat.Custom && !string.IsNullOrEmpty(CustomFormat) ? CustomFormat : Format == DateTimePickerFormat.Short ? "d" : Format == DateTimePickerFormat.Time ? "T" : "D"); }
-            set { if (DateTime.TryParse(value, out DateTime date)) Value = date; }
+            get { return NullableValue == null ? "" : Value.ToString(Format == DateTimePickerFormat.Custom && !string.IsNullOrEmpty(CustomFormat) ? CustomFormat : Format == DateTimePickerFormat.Short ? "d" : Format == DateTimePickerFormat.Time ? "T" : "D"); }
+            set { if (DateTime.TryParse(value, out DateTime date)) Value = date; else if (string.IsNullOrWhiteSpace(value)) SetToNullValue(); }
+        }
+
+        private Tuple<DateTimePickerFormat, string> shownFormat;
+
+        /// <summary>The date, or null once the user cleared the picker (Delete).</summary>
+        public DateTime? NullableValue
+        {
+            get { return shownFormat == null ? Value : (DateTime?)null; }
+            set { if (value == null) SetToNullValue(); else Value = value.Value; }
+        }
+
+        /// <summary>Empties the picker: it shows no date until one is chosen.</summary>
+        public void SetToNullValue()
+        {
+            if (shownFormat != null) return;
+            shownFormat = Tuple.Create(Format, CustomFormat);
+            base.Format = DateTimePickerFormat.Custom;
+            base.CustomFormat = " ";
+        }
+
+        private void ShowDate()
+        {
+            if (shownFormat == null) return;
+            Tuple<DateTimePickerFormat, string> format = shownFormat;
+            shownFormat = null;
+            base.CustomFormat = format.Item2;
+            base.Format = format.Item1;
+        }
+
+        protected override void OnKeyDown(KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Delete || e.KeyCode == Keys.Back) { SetToNullValue(); e.Handled = true; return; }
+            base.OnKeyDown(e);
+        }
+
+        protected override void OnValueChanged(EventArgs eventargs)
+        {
+            ShowDate();
+            base.OnValueChanged(eventargs);
         }
     }
 }

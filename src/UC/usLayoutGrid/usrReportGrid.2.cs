@@ -1,7 +1,4 @@
 using PeltaVel.Helpers;
-using PeltaVel.OmqServices;
-using PeltaVel.UC.DataVisualization.Elements;
-using Omqy_Messaging.Model;
 using System;
 using System.Globalization;
 using System.Net.Http;

@@ -6,16 +6,49 @@ using System.Windows.Forms;
 using Telerik.WinControls.UI;
 using System.Globalization;
 using PeltaVel.Classes;
-using PeltaVel.Forms_X;
-using PeltaVel.Messaging_Model;
-using PeltaVel.UC.usLayoutMedia;
+using PeltaVel.Classes.Ralvilin;
 using Telerik.Reporting;
 
 namespace PeltaVel.UC.usLayoutGrid
 {
     public partial class usrReportGrid : UserControl
     {
-     
+        private AccountStatementResponseModel.OperationElement[] model;
+        private ModelParamReportRalvilin modelparam;
+
+        /// <summary>
+        /// The statement's lines, the first holding the column titles, and the account and period
+        /// they belong to.
+        /// </summary>
+        public usrReportGrid(AccountStatementResponseModel.OperationElement[] model, ModelParamReportRalvilin modelparam)
+        {
+            this.InitializeComponent();
+            this.model = model;
+            this.modelparam = new ModelParamReportRalvilin(modelparam);
+        }
+
+        private void usrReportGrid_Load(object sender, EventArgs e)
+        {
+            gridReportData.TableElement.Text = Language.lng.notdata;
+            if (model == null || model.Length == 0)
+            {
+                return;
+            }
+
+            gridReportData.DataSource = model;
+            gridReportData.Columns["Notes"].MinWidth = 300;
+            gridReportData.Columns["Date"].HeaderText = model[0].Date;
+            gridReportData.Columns["DueDate"].HeaderText = model[0].DueDate;
+            gridReportData.Columns["Reference"].HeaderText = model[0].Reference;
+            gridReportData.Columns["Debit"].HeaderText = model[0].Debit;
+            gridReportData.Columns["Credit"].HeaderText = model[0].Credit;
+            gridReportData.Columns["Balance"].HeaderText = model[0].Balance;
+            gridReportData.Columns["Notes"].HeaderText = model[0].Notes;
+            gridReportData.BestFitColumns();
+            // The first line holds the titles: it stays bound, so the lines keep their indexes.
+            gridReportData.Rows[0].IsVisible = false;
+        }
+
         IReportDocument initReport()
         {
             // Being dynamic, the dataset and parameter names below are only resolved at run time.

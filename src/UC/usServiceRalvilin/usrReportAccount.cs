@@ -38,7 +38,7 @@ namespace PeltaVel.UC.usServiceRalvilin
             MoodBase.StartLoading(frmHome.GetInstance());
             try
             {
-                if (!MoodBase.IsValidSuccess(new Control[] { cmbCurrency, dateTimePickerStart, dateTimePickerStart, txtCode, cmbAccount }, null))
+                if (!MoodBase.IsValidSuccess(new Control[] { cmbCurrency, dateTimePickerStart, dateTimePickerEnd, txtCode, cmbAccount }, null))
                 {
                     return;
                 }
@@ -54,7 +54,7 @@ namespace PeltaVel.UC.usServiceRalvilin
                 };
                 frmConfirmBox.PersonCode = txtCode.Text;
                 CallResultModel res =
-                     await ApiBase.GetInstance().MoneyOpration<AccountStatmentModel>(para, 24);
+                     await ApiBase.GetInstance().MoneyOpration<AccountStatementResponseModel>(para, 24);
                 // No message is shown here when the call is not done.
                 if (!res.isDone)
                 {
