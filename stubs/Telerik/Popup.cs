@@ -157,6 +157,7 @@ namespace Telerik.WinControls.UI
             shownFormat = Tuple.Create(Format, CustomFormat);
             base.Format = DateTimePickerFormat.Custom;
             base.CustomFormat = " ";
+            Invalidate();
         }
 
         private void ShowDate()
@@ -166,6 +167,7 @@ namespace Telerik.WinControls.UI
             shownFormat = null;
             base.CustomFormat = format.Item2;
             base.Format = format.Item1;
+            Invalidate();
         }
 
         protected override void OnKeyDown(KeyEventArgs e)

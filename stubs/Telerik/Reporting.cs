@@ -148,7 +148,7 @@ namespace Telerik.Reporting.Processing
         public void Table(string[] header, List<string[]> rows)
         {
             const float size = 8;
-            float[] widths = header.Select((h, i) => Math.Max(h.Length, rows.Select(r => r[i].Length).DefaultIfEmpty(0).Max()) * size * 0.5f + 8).ToArray();
+            float[] widths = header.Select((h, i) => Math.Max(h.Length, rows.Select(r => r[i].Length).DefaultIfEmpty(0).Max()) * size * 0.56f + 8).ToArray();
             float total = widths.Sum(), room = Width - 2 * Margin;
             if (total > room) widths = widths.Select(w => w * room / total).ToArray();
             Action<string[], bool> row = (cells, bold) =>
@@ -166,7 +166,7 @@ namespace Telerik.Reporting.Processing
             float x = Margin;
             for (int i = 0; i < cells.Length; i++)
             {
-                int fits = Math.Max(1, (int)((widths[i] - 4) / (size * 0.5f)));
+                int fits = Math.Max(1, (int)((widths[i] - 4) / (size * 0.56f)));
                 Text(cells[i].Length > fits ? cells[i].Substring(0, fits) : cells[i], size, x, y, bold);
                 x += widths[i];
             }
