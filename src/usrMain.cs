@@ -24,6 +24,7 @@ namespace PeltaVel
             AddService(lng.SabaFonBill, entry => MoodBase.LoadScreen(new usrSabaFon(), usrPaymentLayout.GetInstance));
             AddService(lng.YBill, entry => MoodBase.LoadScreen(new usrY(), usrPaymentLayout.GetInstance));
             AddHasadServices();
+            AddReportServices();
         }
 
         private void InitializeComponent()

@@ -131,5 +131,13 @@ namespace PeltaVel.Language
         public static string point => Get("point");
         public static string notdata => Get("notdata");
         public static string FileSaved => Get("FileSaved");
+        public static string Withdrawalnotice => Get("Withdrawalnotice");
+        public static string withdraw_sub_title => Get("withdraw_sub_title");
+        public static string Depositnotice => Get("Depositnotice");
+        public static string deposit_sub_title => Get("deposit_sub_title");
+        public static string Mr => Get("Mr");
+        public static string AccountStatement => Get("AccountStatement");
+        public static string ChooseTypeNotice => Get("ChooseTypeNotice");
+        public static string PrintNotice => Get("PrintNotice");
     }
 }

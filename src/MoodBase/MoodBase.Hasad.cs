@@ -38,36 +38,5 @@ namespace PeltaVel
             }
             return Properties.Resources.hasad_txtbox_gift_icon_2x;
         }
-
-        /// <summary>
-        /// A new report of the given type, to be filled with its data set and parameters.
-        /// </summary>
-        public static object GetInstanceReport(ReportType type)
-        {
-            switch (type)
-            {
-                case ReportType.Hasad:
-                    return new Reports.ReportHasad();
-                default:
-                    throw new NotSupportedException(type.ToString());
-            }
-        }
-
-        /// <summary>Shows the save dialog; tests answer it here.</summary>
-        internal static Func<SaveFileDialog, DialogResult> ShowSaveDialog = dialog => dialog.ShowDialog();
-
-        /// <summary>
-        /// Renders the report as a PDF into the file the user chooses.
-        /// </summary>
-        public static void StartExportFile(Control owner, IReportDocument report)
-        {
-            using (SaveFileDialog dialog = new SaveFileDialog { Filter = "PDF (*.pdf)|*.pdf", DefaultExt = "pdf", FileName = ((Report)report).DocumentName + ".pdf" })
-            {
-                if (ShowSaveDialog(dialog) != DialogResult.OK) return;
-                RenderingResult result = new ReportProcessor().RenderReport("PDF", report, null);
-                File.WriteAllBytes(dialog.FileName, result.DocumentBytes);
-                DoMessageBox(lng.FileSaved + " " + dialog.FileName, lng.Info, MessageBoxButtons.OK, RadMessageIcon.Info);
-            }
-        }
     }
 }

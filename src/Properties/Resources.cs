@@ -57,5 +57,6 @@ namespace PeltaVel.Properties
         internal static Bitmap hasad_txtbox_num_id_icon_2x => Get("hasad_txtbox_num_id_icon_2x");
         internal static Bitmap to_icon => Get("to_icon");
         internal static Bitmap menu_icon => Get("menu_icon");
+        internal static Bitmap currency_type_icon => Get("currency_type_icon");
     }
 }

@@ -18,10 +18,13 @@ namespace PeltaVel.Reports
         private void InitializeComponent()
         {
             this.accountDataset = new ObjectDataSource { Name = "accountDataset" };
+            this.DataSource = this.accountDataset;
             this.Name = "ReportHasad";
             this.DocumentName = "Hasad";
-            foreach (string name in new[] { "CustomrName", "HasadNumber", "FromDate", "ToDate", "Unit", "CurrentDate", "Date", "Notes", "Debit", "Credit", "Balance" })
-                this.ReportParameters.Add(new ReportParameter(name));
+            foreach (string column in new[] { "Date", "Notes", "Debit", "Credit", "Balance" })
+                this.ReportParameters.Add(new ReportParameter(column, ReportParameterType.String, column));
+            foreach (string name in new[] { "CustomrName", "HasadNumber", "FromDate", "ToDate", "Unit", "CurrentDate" })
+                this.ReportParameters.Add(new ReportParameter(name, ReportParameterType.String, "") { Visible = true });
         }
     }
 }

@@ -93,6 +93,7 @@ namespace PeltaVel.Server
             AddDirectoryActions();
             AddBillOperations();
             AddHasadOperations();
+            Queries[24] = ReportAccount; // REPORT_ACCOUNT
         }
 
         public void Start()

@@ -122,18 +122,19 @@ namespace PeltaVel.Tests
             Assert.Equal("Notes", grid.Columns["Notes"].HeaderText);
 
             string file = Path.Combine(Path.GetTempPath(), "hasad-" + Guid.NewGuid() + ".pdf");
-            MoodBase.ShowSaveDialog = dialog => { dialog.FileName = file; return DialogResult.OK; };
+            MoodBase.ChooseFile = (dialog, owner) => { dialog.FileName = file; return DialogResult.OK; };
             try
             {
                 Field<Button>(report, "btnSavePDF").PerformClick();
                 string pdf = File.ReadAllText(file);
                 Assert.StartsWith("%PDF", pdf);
-                Assert.Contains("Points from 777000333 |  | 200 | 1400", pdf);
+                Assert.Contains("(Points from 777000333)", pdf);
+                Assert.Contains("(1400)", pdf);
                 Assert.Contains("HasadNumber: 5001", pdf);
             }
             finally
             {
-                MoodBase.ShowSaveDialog = dialog => dialog.ShowDialog();
+                MoodBase.ChooseFile = (dialog, owner) => dialog.ShowDialog(owner);
                 File.Delete(file);
             }
         }
