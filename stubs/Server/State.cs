@@ -17,6 +17,8 @@ namespace PeltaVel.Server
         /// <summary>Two-step operations, pending and confirmed.</summary>
         public List<PendingOperation> Transactions = new List<PendingOperation>();
         public long NextTransactionID = 100001;
+        /// <summary>Every transfer made (TransferActions.cs), for the transfer query.</summary>
+        public List<Transfer> Transfers = new List<Transfer>();
         /// <summary>Login token -> user.</summary>
         [JsonIgnore] public Dictionary<string, User> Sessions = new Dictionary<string, User>();
     }

@@ -92,6 +92,7 @@ namespace PeltaVel.Server
             AddMoneyOperations();
             AddDirectoryActions();
             AddBillOperations();
+            AddTransferOperations();
         }
 
         public void Start()
@@ -141,6 +142,7 @@ namespace PeltaVel.Server
                     catch (JsonException) { throw new ServiceException(Err.JsonSerializationException, "The request is not a JSON object."); }
                     Reply r = handler(new Call { Body = json, Token = context.Request.Headers["Token"] });
                     reply = new JObject { ["Success"] = true, ["Message"] = r.Message, ["Data"] = r.Data == null ? JValue.CreateNull() : JToken.FromObject(r.Data) };
+                    if (r is FlatReply flat) reply.Merge(flat.Fields);
                 }
                 catch (ServiceException ex)
                 {
