@@ -6,7 +6,6 @@ using System.ComponentModel;
 using System.Drawing;
 using Telerik.WinControls.UI;
 using Telerik.WinControls.Primitives;
-using Telerik.WinControls.UI.Localization;
 using PeltaVel.Classes;
 
 

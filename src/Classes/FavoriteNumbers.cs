@@ -26,7 +26,7 @@ namespace PeltaVel.Classes
             typeFavorite = _typeFavorite;
             // Creates the file with an empty FavoriteNumbers root only when it is missing; an
             // existing file is kept.
-            if (!System.IO.File.Exists(MoodBase.GetPathTemp(@"FavoriteAccount.xml")))
+            if (!System.IO.File.Exists(MoodBase.ExtractResources(@"FavoriteAccount.xml")))
             {
                 CreateFavorite();
             }
@@ -87,7 +87,7 @@ namespace PeltaVel.Classes
         public void CreateFavorite()
         {
             XmlWriterSettings xmlWriterSettings = new XmlWriterSettings() { Indent = true };
-            XmlWriter xmlWriter = XmlWriter.Create(MoodBase.GetPathTemp(@"FavoriteAccount.xml"), xmlWriterSettings);
+            XmlWriter xmlWriter = XmlWriter.Create(MoodBase.ExtractResources(@"FavoriteAccount.xml"), xmlWriterSettings);
             xmlWriter.WriteStartDocument();
             xmlWriter.WriteComment("File for favorite numbers");
             xmlWriter.WriteStartElement("FavoriteNumbers");
@@ -100,7 +100,7 @@ namespace PeltaVel.Classes
             // Every entry must have Number and Name children, or .Value throws. The empty Action
             // gives a grid column; the return type is object because the anonymous type cannot be
             // named.
-            return XElement.Load(MoodBase.ExtractResources("FavoriteAccount.xml")).Descendants(typeFavorite).Select(account => new { Number = account.Element("Number").Value, Name = account.Element("Name").Value, Action = "" }).ToList();
+            return XElement.Load(MoodBase.ExtractResources("FavoriteAccount.xml")).Descendants(typeFavorite).Select(account => new { Number = account.Element("Number").Value, Name = account.Element("Name").Value, remove = "" }).ToList();
         }
         public bool RemoveFavorite(string Number)
         {

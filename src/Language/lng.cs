@@ -124,5 +124,16 @@ namespace PeltaVel.Language
         public static string ChangePassword => Get("ChangePassword");
         public static string ChangePersonCode => Get("ChangePersonCode");
         public static string DisplayBalance => Get("DisplayBalance");
+        public static string likeaccountisold => Get("likeaccountisold");
+        public static string msgheader => Get("msgheader");
+        public static string msgDone => Get("msgDone");
+        public static string Accountnumber => Get("Accountnumber");
+        public static string Commission => Get("Commission");
+        public static string SendTransferToBranch => Get("SendTransferToBranch");
+        public static string SendTransferToAgent => Get("SendTransferToAgent");
+        public static string TransferToAccount => Get("TransferToAccount");
+        public static string TransferToSadad => Get("TransferToSadad");
+        public static string FavoriteName => Get("FavoriteName");
+        public static string FavoriteAccounts => Get("FavoriteAccounts");
     }
 }

@@ -52,5 +52,10 @@ namespace PeltaVel.Properties
         internal static Bitmap write_icon => Get("write_icon");
         internal static Bitmap account_type => Get("account_type");
         internal static Bitmap BackgroundListGefts => Get("BackgroundListGefts");
+        internal static Bitmap delete_icon => Get("delete_icon");
+        internal static Bitmap currency_type_icon => Get("currency_type_icon");
+        internal static Bitmap to_icon => Get("to_icon");
+        internal static Bitmap check_green => Get("check_green");
+        internal static Bitmap menu_icon => Get("menu_icon");
     }
 }

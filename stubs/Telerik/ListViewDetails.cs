@@ -9,9 +9,9 @@ namespace Telerik.WinControls.UI
 {
     public enum ListViewType { ListView, IconsView, DetailsView }
 
-    public class RadListViewElement : VisualElement { }
+    public partial class RadListViewElement : VisualElement { }
 
-    public class ListViewDetailColumn
+    public partial class ListViewDetailColumn
     {
         internal readonly ColumnHeader Header = new ColumnHeader();
         public ListViewDetailColumn(string name) : this(name, name) { }
@@ -21,7 +21,7 @@ namespace Telerik.WinControls.UI
         public float Width { get { return Header.Width; } set { Header.Width = (int)value; } }
     }
 
-    public class ListViewColumnCollection : Collection<ListViewDetailColumn>
+    public partial class ListViewColumnCollection : Collection<ListViewDetailColumn>
     {
         private readonly RadListView owner;
         internal ListViewColumnCollection(RadListView owner) { this.owner = owner; }

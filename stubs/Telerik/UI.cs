@@ -188,6 +188,8 @@ namespace Telerik.WinControls.UI
             RootElement = Tree.Root(this, new RadCheckBoxElement().With(new FillPrimitive(),
                 new CheckBoxLayoutPanel().With(new ImageAndTextLayoutPanel().With(new TextPrimitive(), new ImagePrimitive()))));
         }
+        public ContentAlignment CheckAlignment { get { return CheckAlign; } set { CheckAlign = value; } }
+        public bool TextWrap { get; set; }
         public string ThemeName { get; set; }
         public RootRadElement RootElement { get; }
         public RadElement GetChildAt(int index) { return RootElement.GetChildAt(index); }
