@@ -25,6 +25,7 @@ namespace PeltaVel
             AddService(lng.YBill, entry => MoodBase.LoadScreen(new usrY(), usrPaymentLayout.GetInstance));
             AddHasadServices();
             AddReportServices();
+            AddTransferServices();
         }
 
         private void InitializeComponent()

@@ -58,5 +58,7 @@ namespace PeltaVel.Properties
         internal static Bitmap to_icon => Get("to_icon");
         internal static Bitmap menu_icon => Get("menu_icon");
         internal static Bitmap currency_type_icon => Get("currency_type_icon");
+        internal static Bitmap delete_icon => Get("delete_icon");
+        internal static Bitmap check_green => Get("check_green");
     }
 }

@@ -19,6 +19,8 @@ namespace PeltaVel.Server
         public long NextTransactionID = 100001;
         /// <summary>The Hasad gifts and their offers.</summary>
         public List<Gift> Gifts = new List<Gift>();
+        /// <summary>Every transfer made (TransferActions.cs), for the transfer query.</summary>
+        public List<Transfer> Transfers = new List<Transfer>();
         /// <summary>Login token -> user.</summary>
         [JsonIgnore] public Dictionary<string, User> Sessions = new Dictionary<string, User>();
     }

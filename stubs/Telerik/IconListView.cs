@@ -82,7 +82,6 @@ namespace Telerik.WinControls.UI
 
     public partial class RadListView
     {
-        private object dataSource;
         private readonly ImageList tiles = new ImageList { ColorDepth = ColorDepth.Depth32Bit, ImageSize = new Size(160, 160) };
 
         public event ListViewVisualItemCreatingEventHandler VisualItemCreating;
@@ -92,13 +91,10 @@ namespace Telerik.WinControls.UI
         public Size ItemSize { get { return tiles.ImageSize; } set { tiles.ImageSize = value; } }
         public string DisplayMember { get; set; }
 
-        /// <summary>One item per element of the list; in the icons view each gets its tile.</summary>
-        public object DataSource
+        /// <summary>In the icons view: one item per element of the data source, each with its tile.</summary>
+        private void BindTiles(object value)
         {
-            get { return dataSource; }
-            set
             {
-                dataSource = value;
                 Items.Clear();
                 tiles.Images.Clear();
                 LargeImageList = tiles;
