@@ -23,6 +23,7 @@ namespace PeltaVel
             AddService(lng.YOUBill, entry => MoodBase.LoadScreen(new usrYOU(), usrPaymentLayout.GetInstance));
             AddService(lng.SabaFonBill, entry => MoodBase.LoadScreen(new usrSabaFon(), usrPaymentLayout.GetInstance));
             AddService(lng.YBill, entry => MoodBase.LoadScreen(new usrY(), usrPaymentLayout.GetInstance));
+            AddBills2Services();
         }
 
         private void InitializeComponent()

@@ -124,5 +124,12 @@ namespace PeltaVel.Language
         public static string ChangePassword => Get("ChangePassword");
         public static string ChangePersonCode => Get("ChangePersonCode");
         public static string DisplayBalance => Get("DisplayBalance");
+        public static string chooseone => Get("chooseone");
+        public static string agreementhome => Get("agreementhome");
+        public static string agreementbusiness => Get("agreementbusiness");
+        public static string WaterBill => Get("WaterBill");
+        public static string ElectricityBill => Get("ElectricityBill");
+        public static string ADSLBill => Get("ADSLBill");
+        public static string AdenNetBill => Get("AdenNetBill");
     }
 }

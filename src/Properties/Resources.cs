@@ -52,5 +52,7 @@ namespace PeltaVel.Properties
         internal static Bitmap write_icon => Get("write_icon");
         internal static Bitmap account_type => Get("account_type");
         internal static Bitmap BackgroundListGefts => Get("BackgroundListGefts");
+        internal static Bitmap money_icon => Get("money_icon");
+        internal static Bitmap notification_active_icon => Get("notification_active_icon");
     }
 }

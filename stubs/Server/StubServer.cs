@@ -92,6 +92,7 @@ namespace PeltaVel.Server
             AddMoneyOperations();
             AddDirectoryActions();
             AddBillOperations();
+            AddBills2Operations();
         }
 
         public void Start()

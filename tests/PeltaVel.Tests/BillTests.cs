@@ -7,7 +7,7 @@ using Xunit;
 
 namespace PeltaVel.Tests
 {
-    public class BillTests : IDisposable
+    public partial class BillTests : IDisposable
     {
         private readonly Service service = new Service();
 

@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using PeltaVel.Language;
 using System.Collections.Generic;
 using System.Globalization;
-using Globals.Models;
+using PeltaVel.Classes;
 
 namespace PeltaVel.UC.usServicePaymentBills
 {
@@ -59,7 +59,7 @@ namespace PeltaVel.UC.usServicePaymentBills
                 frmConfirmBox.PersonCode = txtCode.Text;
                 // When the result is not done, the fields keep their values so the agent can try
                 // again.
-                if (!(await ApiBase.GetInstance().MoneyOpration<bool>(param, Globals.Models.ProcessType.ADSL)).isDone)
+                if (!(await ApiBase.GetInstance().MoneyOpration<bool>(param, OperationType.ADSL_BILL)).isDone)
                     return;
 
                 //تصفير الخانات بعد الفاتوره

@@ -3,7 +3,7 @@ using System.Windows.Forms;
 using PeltaVel.Language;
 using System.Collections.Generic;
 using System.Globalization;
-using Globals.Models;
+using PeltaVel.Classes;
 
 namespace PeltaVel.UC.usServicePaymentBills
 {
@@ -56,7 +56,7 @@ namespace PeltaVel.UC.usServicePaymentBills
                 };
                 frmConfirmBox.PersonCode = txtCode.Text;
                 // When the result is not done, the inputs stay filled for a retry.
-                if (!(await ApiBase.GetInstance().MoneyOpration<bool>(param, Globals.Models.ProcessType.AdenNet)).isDone)
+                if (!(await ApiBase.GetInstance().MoneyOpration<bool>(param, OperationType.ADEN_NET)).isDone)
                     return;
 
                 //تصفير الخانات بعد الفاتوره

@@ -43,7 +43,7 @@ namespace PeltaVel.UC.usServicePaymentBills
                 dic["RegionNo"] = int.Parse(cmbRegion.SelectedValue.ToString());
                 dic["PersonCode"] = txtCode.Text;
                 frmConfirmBox.PersonCode = txtCode.Text;
-                MoneyResult res = await ApiBase.GetInstance().MoneyOpration<bool>(dic, 15);
+                Classes.CallResultModel res = await ApiBase.GetInstance().MoneyOpration<bool>(dic, 15);
                 // Fields clear only after a successful result, so a failed payment keeps the input
                 // for a retry.
                 if (!res.isDone)

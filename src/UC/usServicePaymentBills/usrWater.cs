@@ -1,7 +1,5 @@
 using Newtonsoft.Json;
 using PeltaVel.CustomTools;
-using PeltaVel.Modules.Connector.Api;
-using PeltaVel.Modules.Connector.Data;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -104,7 +102,7 @@ namespace PeltaVel.UC.usServicePaymentBills
                     };
                     frmConfirmBox.PersonCode = this.txtCode.Text;
                     ApiBase instance = ApiBase.GetInstance();
-                    ApiResult<bool> apiResult =
+                    Classes.CallResultModel apiResult =
                         await instance.MoneyOpration<bool>(dictionary, 14);
                     if (apiResult.isDone)
                     {
