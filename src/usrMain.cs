@@ -26,6 +26,7 @@ namespace PeltaVel
             AddHasadServices();
             AddReportServices();
             AddTransferServices();
+            AddBills2Services();
         }
 
         private void InitializeComponent()

@@ -150,5 +150,12 @@ namespace PeltaVel.Language
         public static string TransferToSadad => Get("TransferToSadad");
         public static string FavoriteName => Get("FavoriteName");
         public static string FavoriteAccounts => Get("FavoriteAccounts");
+        public static string chooseone => Get("chooseone");
+        public static string agreementhome => Get("agreementhome");
+        public static string agreementbusiness => Get("agreementbusiness");
+        public static string WaterBill => Get("WaterBill");
+        public static string ElectricityBill => Get("ElectricityBill");
+        public static string ADSLBill => Get("ADSLBill");
+        public static string AdenNetBill => Get("AdenNetBill");
     }
 }

@@ -95,6 +95,7 @@ namespace PeltaVel.Server
             AddHasadOperations();
             Queries[24] = ReportAccount; // REPORT_ACCOUNT
             AddTransferOperations();
+            AddBills2Operations();
         }
 
         public void Start()
