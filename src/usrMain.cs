@@ -26,6 +26,7 @@ namespace PeltaVel
             AddHasadServices();
             AddReportServices();
             AddTransferServices();
+            AddQueryServices();
         }
 
         private void InitializeComponent()

@@ -150,5 +150,25 @@ namespace PeltaVel.Language
         public static string TransferToSadad => Get("TransferToSadad");
         public static string FavoriteName => Get("FavoriteName");
         public static string FavoriteAccounts => Get("FavoriteAccounts");
+        public static string TransferQuery => Get("TransferQuery");
+        public static string QueryType => Get("QueryType");
+        public static string AllTransfers => Get("AllTransfers");
+        public static string DeliveredTransfers => Get("DeliveredTransfers");
+        public static string UnDeliveredTransfers => Get("UnDeliveredTransfers");
+        public static string ByTransferNumber => Get("ByTransferNumber");
+        public static string ByPeriod => Get("ByPeriod");
+        public static string Query => Get("Query");
+        public static string TransferNumber => Get("TransferNumber");
+        public static string target_name => Get("target_name");
+        public static string ReceiverName => Get("ReceiverName");
+        public static string delivered => Get("delivered");
+        public static string notdelivered => Get("notdelivered");
+        public static string stoptransfer => Get("stoptransfer");
+        public static string unstoptransfer => Get("unstoptransfer");
+        public static string RESENDTOAGENT => Get("RESENDTOAGENT");
+        public static string RESENDTOBRANCH => Get("RESENDTOBRANCH");
+        public static string FromDate => Get("FromDate");
+        public static string ToDate => Get("ToDate");
+        public static string Account => Get("Account");
     }
 }

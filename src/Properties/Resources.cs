@@ -60,5 +60,7 @@ namespace PeltaVel.Properties
         internal static Bitmap currency_type_icon => Get("currency_type_icon");
         internal static Bitmap delete_icon => Get("delete_icon");
         internal static Bitmap check_green => Get("check_green");
+        internal static Bitmap money_icon => Get("money_icon");
+        internal static Bitmap from_icon => Get("from_icon");
     }
 }

@@ -95,6 +95,8 @@ namespace PeltaVel.Server
             AddHasadOperations();
             Queries[24] = ReportAccount; // REPORT_ACCOUNT
             AddTransferOperations();
+            Queries[25] = QueryTransfers;    // TRANSFER_QUERY
+            Operations[29] = StopTransfer;   // STOP_TRANSFER
         }
 
         public void Start()

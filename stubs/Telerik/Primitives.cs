@@ -2,7 +2,7 @@
 // Their properties are kept; RadItem passes text and image on to its control.
 namespace Telerik.WinControls.Primitives
 {
-    public class FillPrimitive : VisualElement { }
+    public partial class FillPrimitive : VisualElement { }
     public class BorderPrimitive : VisualElement { }
     public class TextPrimitive : VisualElement { public Paint.ShadowSettings Shadow { get; set; } }
     public class ImagePrimitive : VisualElement { }

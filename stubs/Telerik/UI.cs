@@ -61,7 +61,7 @@ namespace Telerik.WinControls.UI
         public TextPrimitive LabelText { get { return (TextPrimitive)GetChildAt(2).GetChildAt(1); } }
     }
 
-    public class RadLabel : Label, ISupportInitialize
+    public partial class RadLabel : Label, ISupportInitialize
     {
         public RadLabel()
         {
@@ -78,7 +78,7 @@ namespace Telerik.WinControls.UI
     }
 
     public class RadButtonItem : RadItem { }
-    public class RadButtonElement : RadButtonItem
+    public partial class RadButtonElement : RadButtonItem
     {
         public RadButtonElement() { }
         public RadButtonElement(string text) { Text = text; }

@@ -141,6 +141,7 @@ namespace PeltaVel.UC.usLayoutGrid
             paramRequesNext.PageNo = pageNu;
             paramRequesNext.PageSize = page + string.Empty;
             paramRequesNext.QueryType = type;
+            paramRequesNext.TransactionID = id;
             // frmConfirmBox.PersonCode is refreshed on every follow-up request.
             frmConfirmBox.PersonCode = paramRequesNext.PersonCode;
             return paramRequesNext;
@@ -159,7 +160,8 @@ namespace PeltaVel.UC.usLayoutGrid
                     ApiBase api = ApiBase.GetInstance();
                     // The grid has no next page cached, so this asks the server for page
                     // TotalPages + 1. The new rows are read from MoodBase after the await and
-                    // appended to the existing list only when the call reports isDone.
+                    // appended to the existing list only when the call reports isDone; otherwise
+                    // the page stays as it is.
                     Classes.CallResultModel value = await api.MoneyOpration<bool>(SetParaQuery(transferQueryTypes, (grid.MasterTemplate.TotalPages + 1) + "", LoadData.getDataTransfer.ID + ""), 25);
                     // The cast holds because DataSource is always a List of TransferElementModel,
                     // set in SetData or below.
@@ -171,6 +173,7 @@ namespace PeltaVel.UC.usLayoutGrid
                         grid.DataSource = concatelist;
                         IsLblVisible(concatelist.ToList().Count, grid);
                     }
+                    else return;
                 }
                 // The label holds a 1-based page number and MoveToPage takes a 0-based index. For
                 // example, label "2" becomes 3, and MoveToPage(2) shows the third page.

@@ -167,7 +167,8 @@ namespace PeltaVel.UC.usLayoutGrid
                     // The request reads the reason and person code from frmReason, so it must be
                     // built after the dialog closes and before the finally block calls
                     // ResetCodeReason.
-                    flag = !(await ApiBase.GetInstance().MoneyOpration<bool>(changeSettengControls(), (int)enRestOperacitons.Tranfers_UpdateStopTranfer)).isDone;
+                    frmConfirmBox.PersonCode = frmReason.PersonCode;
+                    flag = !(await ApiBase.GetInstance().MoneyOpration<bool>(changeSettengControls(), OperationType.STOP_TRANSFER)).isDone;
                 }
                 if (flag == true)
                 {
