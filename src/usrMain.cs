@@ -27,6 +27,7 @@ namespace PeltaVel
             AddReportServices();
             AddTransferServices();
             AddBills2Services();
+            AddQueryServices();
         }
 
         private void InitializeComponent()

@@ -62,5 +62,6 @@ namespace PeltaVel.Properties
         internal static Bitmap check_green => Get("check_green");
         internal static Bitmap money_icon => Get("money_icon");
         internal static Bitmap notification_active_icon => Get("notification_active_icon");
+        internal static Bitmap from_icon => Get("from_icon");
     }
 }

@@ -96,6 +96,8 @@ namespace PeltaVel.Server
             Queries[24] = ReportAccount; // REPORT_ACCOUNT
             AddTransferOperations();
             AddBills2Operations();
+            Queries[25] = QueryTransfers;    // TRANSFER_QUERY
+            Operations[29] = StopTransfer;   // STOP_TRANSFER
         }
 
         public void Start()
