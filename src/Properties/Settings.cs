@@ -67,5 +67,16 @@ namespace PeltaVel.Properties
             get { return (string)this["startTimer"]; }
             set { this["startTimer"] = value; }
         }
+
+        /// <summary>
+        /// Gives every setting its value before writing them: Mono writes a setting that still
+        /// holds its default as an empty value, which would replace the default at the next start.
+        /// </summary>
+        public override void Save()
+        {
+            foreach (System.Configuration.SettingsProperty property in Properties)
+                this[property.Name] = this[property.Name];
+            base.Save();
+        }
     }
 }
