@@ -13,22 +13,12 @@ namespace PeltaVel.Tests
 
         public BillTests()
         {
-            frmHome.GetInstance().Show();
-            frmUpdateData update = frmUpdateData.GetInstance();
-            update.Show();
-            update.GetType().GetMethod("btnUpdate_Click", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(update, new object[] { null, EventArgs.Empty });
-            Service.Until(() => LoadData.getTaxes.Count > 0 && LoadData.getPaymentValues.Count > 0 && LoadData.WaitingBar.Parent == null);
-            update.Close();
-            usrLogin login = usrLogin.GetInstance();
-            login.txtUserName.Text = "ahmed";
-            login.txtPassword.Text = "Pass@123";
-            Service.Wait(login.doLogin());
+            service.LogInWithTheLists();
         }
 
         public void Dispose()
         {
-            MoodBase.LogOutUser();
-            frmHome.GetInstance().Hide();
+            service.LogOut();
             service.Dispose();
         }
 

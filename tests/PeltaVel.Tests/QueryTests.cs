@@ -21,23 +21,13 @@ namespace PeltaVel.Tests
 
         public QueryTests()
         {
-            frmHome.GetInstance().Show();
-            frmUpdateData update = frmUpdateData.GetInstance();
-            update.Show();
-            Run(update, "btnUpdate_Click");
-            Service.Until(() => LoadData.getBranches.Count > 0 && LoadData.WaitingBar.Parent == null);
-            update.Close();
-            usrLogin login = usrLogin.GetInstance();
-            login.txtUserName.Text = "ahmed";
-            login.txtPassword.Text = "Pass@123";
-            Service.Wait(login.doLogin());
+            service.LogInWithTheLists();
         }
 
         public void Dispose()
         {
             Application.Idle -= answer;
-            MoodBase.LogOutUser();
-            frmHome.GetInstance().Hide();
+            service.LogOut();
             service.Dispose();
         }
 

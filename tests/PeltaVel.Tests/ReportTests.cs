@@ -30,16 +30,7 @@ namespace PeltaVel.Tests
                 movements.Add(new Server.Movement { Date = new DateTime(2024, 3, 15, 12, 0, 0), Description = "Transfer to account 1001002", Debit = 20000, Currency = "YER", OpType = 19 });
                 movements.Add(new Server.Movement { Date = new DateTime(2024, 5, 1, 8, 0, 0), Description = "Landline bill 01444555", Debit = 700, Currency = "YER", OpType = 9 });
             }
-            frmHome.GetInstance().Show();
-            frmUpdateData update = frmUpdateData.GetInstance();
-            update.Show();
-            Run(update, "btnUpdate_Click");
-            Service.Until(() => LoadData.getCurrencies.Count > 0 && LoadData.WaitingBar.Parent == null);
-            update.Close();
-            usrLogin login = usrLogin.GetInstance();
-            login.txtUserName.Text = "ahmed";
-            login.txtPassword.Text = "Pass@123";
-            Service.Wait(login.doLogin());
+            service.LogInWithTheLists();
             MoodBase.ChooseFile = (dialog, owner) => { dialog.FileName = file; return DialogResult.OK; };
         }
 
@@ -47,8 +38,7 @@ namespace PeltaVel.Tests
         {
             Application.Idle -= answer;
             MoodBase.ChooseFile = (dialog, owner) => dialog.ShowDialog(owner);
-            MoodBase.LogOutUser();
-            frmHome.GetInstance().Hide();
+            service.LogOut();
             service.Dispose();
             File.Delete(file);
         }

@@ -51,6 +51,31 @@ namespace PeltaVel.Tests
             }
         }
 
+        /// <summary>
+        /// Shows the main window, fetches the directory lists as "Update the lists" does, and logs
+        /// ahmed in.
+        /// </summary>
+        public void LogInWithTheLists()
+        {
+            frmHome.GetInstance().Show();
+            frmUpdateData update = frmUpdateData.GetInstance();
+            update.Show();
+            update.GetType().GetMethod("btnUpdate_Click", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(update, new object[] { null, EventArgs.Empty });
+            Until(() => LoadData.getBranches.Count > 0 && LoadData.getPaymentValues.Count > 0 && LoadData.WaitingBar.Parent == null);
+            update.Close();
+            usrLogin login = usrLogin.GetInstance();
+            login.txtUserName.Text = "ahmed";
+            login.txtPassword.Text = "Pass@123";
+            Wait(login.doLogin());
+        }
+
+        /// <summary>Logs out and hides the main window again.</summary>
+        public void LogOut()
+        {
+            MoodBase.LogOutUser();
+            frmHome.GetInstance().Hide();
+        }
+
         public static void Wait(Task work)
         {
             Until(() => work.IsCompleted);

@@ -16,23 +16,13 @@ namespace PeltaVel.Tests
 
         public TransferTests()
         {
-            frmHome.GetInstance().Show();
-            frmUpdateData update = frmUpdateData.GetInstance();
-            update.Show();
-            update.GetType().GetMethod("btnUpdate_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(update, new object[] { null, EventArgs.Empty });
-            Service.Until(() => LoadData.getBranches.Count > 0 && LoadData.getAgents.Count > 0 && LoadData.WaitingBar.Parent == null);
-            update.Close();
-            usrLogin login = usrLogin.GetInstance();
-            login.txtUserName.Text = "ahmed";
-            login.txtPassword.Text = "Pass@123";
-            Service.Wait(login.doLogin());
+            service.LogInWithTheLists();
         }
 
         public void Dispose()
         {
             Application.Idle -= answer;
-            MoodBase.LogOutUser();
-            frmHome.GetInstance().Hide();
+            service.LogOut();
             service.Dispose();
         }
 
