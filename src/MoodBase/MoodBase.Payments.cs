@@ -18,11 +18,8 @@ namespace PeltaVel
         public static void SetAccount(myCmbBox cmb)
         {
             var accounts = (LoadData.getDataLogin?.getAccounts() ?? new List<PersonAccountModel>())
-                .Select(a => new KeyValuePair<object, object>(a.getID(), a.getName() + "_" + a.getNumber())).ToList();
-            cmb.DataSource = null;
-            cmb.ValueMember = "Key";
-            cmb.DisplayMember = "Value";
-            cmb.DataSource = accounts;
+                .Select(a => new KeyValuePair<object, object>(a.getID(), a.getName() + "_" + a.getNumber()));
+            SetDropDownSource(accounts, cmb, "Key", "Value");
         }
 
         /// <summary>
