@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using PeltaVel.SettingLayout;
 using PeltaVel.SettingLayout.LayoutAccount;
 using Xunit;
+using static PeltaVel.Tests.Screens;
 
 namespace PeltaVel.Tests
 {
@@ -15,16 +16,6 @@ namespace PeltaVel.Tests
         public void Dispose() { Application.Idle -= answer; Service.Until(() => LoadData.WaitingBar.Parent == null); service.Dispose(); }
 
         private Server.User Ahmed { get { return service.State.Users.Single(u => u.UserName == "ahmed"); } }
-
-        private static void Run(object owner, string method)
-        {
-            owner.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(owner, new object[] { null, EventArgs.Empty });
-        }
-
-        private static T Field<T>(object owner, string name)
-        {
-            return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner);
-        }
 
         private static bool LogIn(string user, string password)
         {

@@ -3,6 +3,7 @@ using System.Windows.Forms;
 using Newtonsoft.Json.Linq;
 using PeltaVel.UC.usServicePaymentBills;
 using Xunit;
+using static PeltaVel.Tests.Screens;
 
 namespace PeltaVel.Tests
 {

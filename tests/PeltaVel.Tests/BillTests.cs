@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using PeltaVel.UC;
 using PeltaVel.UC.usServicePaymentBills;
 using Xunit;
+using static PeltaVel.Tests.Screens;
 
 namespace PeltaVel.Tests
 {
@@ -32,11 +33,6 @@ namespace PeltaVel.Tests
             T screen = usrPaymentLayout.GetInstance.Controls.OfType<T>().Single();
             Service.Until(() => screen.cmbAccount.Items.Count > 0);
             return screen;
-        }
-
-        private static C Field<C>(object owner, string name) where C : Control
-        {
-            return (C)owner.GetType().GetField(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public).GetValue(owner);
         }
 
         private static void Choose(ComboBox combo, string text)

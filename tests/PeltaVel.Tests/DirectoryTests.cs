@@ -7,6 +7,7 @@ using PeltaVel.UC.usLayoutGrid;
 using Telerik.WinControls.Enumerations;
 using Telerik.WinControls.UI;
 using Xunit;
+using static PeltaVel.Tests.Screens;
 
 namespace PeltaVel.Tests
 {
@@ -19,11 +20,6 @@ namespace PeltaVel.Tests
             window.Dispose();
             if (LoadData.getDataLogin != null) MoodBase.LogOutUser();
             service.Dispose();
-        }
-
-        private static T Field<T>(object owner, string name)
-        {
-            return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner);
         }
 
         private static void Run(object owner, string method, params object[] args)

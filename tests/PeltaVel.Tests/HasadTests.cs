@@ -8,6 +8,7 @@ using PeltaVel.UC.usLayoutGrid;
 using PeltaVel.UC.usServiceHasad;
 using Telerik.WinControls.UI;
 using Xunit;
+using static PeltaVel.Tests.Screens;
 
 namespace PeltaVel.Tests
 {
@@ -33,11 +34,6 @@ namespace PeltaVel.Tests
             usrMain main = usrPaymentLayout.GetInstance.Controls.OfType<usrMain>().Single();
             ((Button)main.pnlServices.Controls.Cast<Control>().Single(c => c.Text == entry)).PerformClick();
             return usrPaymentLayout.GetInstance.Controls.OfType<T>().Single();
-        }
-
-        private static C Field<C>(object owner, string name)
-        {
-            return (C)owner.GetType().GetField(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public).GetValue(owner);
         }
 
         /// <summary>Clicks and waits until the screen's work is done (the waiting bar goes).</summary>

@@ -11,6 +11,7 @@ using PeltaVel.UC.usMoneyTransfers;
 using PeltaVel.UC.usServiceRalvilin;
 using Telerik.WinControls.UI;
 using Xunit;
+using static PeltaVel.Tests.Screens;
 
 namespace PeltaVel.Tests
 {
@@ -29,11 +30,6 @@ namespace PeltaVel.Tests
             Application.Idle -= answer;
             service.LogOut();
             service.Dispose();
-        }
-
-        private static T Field<T>(object owner, string name)
-        {
-            return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner);
         }
 
         private static void Run(object owner, string method, params object[] args)

@@ -4,6 +4,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using PeltaVel.Classes;
 using Xunit;
+using static PeltaVel.Tests.Screens;
 
 namespace PeltaVel.Tests
 {
@@ -11,16 +12,6 @@ namespace PeltaVel.Tests
     {
         private readonly Service service = new Service();
         public void Dispose() { service.Dispose(); }
-
-        private static T Field<T>(object owner, string name)
-        {
-            return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner);
-        }
-
-        private static void Run(object owner, string method)
-        {
-            owner.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(owner, new object[] { null, EventArgs.Empty });
-        }
 
         private static void Set(object owner, string field, string text) { Field<Control>(owner, field).Text = text; }
 

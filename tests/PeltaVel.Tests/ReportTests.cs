@@ -10,6 +10,7 @@ using PeltaVel.UC.usLayoutGrid;
 using PeltaVel.UC.usServiceRalvilin;
 using Telerik.WinControls.UI;
 using Xunit;
+using static PeltaVel.Tests.Screens;
 
 namespace PeltaVel.Tests
 {
@@ -41,16 +42,6 @@ namespace PeltaVel.Tests
             service.LogOut();
             service.Dispose();
             File.Delete(file);
-        }
-
-        private static void Run(object owner, string method)
-        {
-            owner.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(owner, new object[] { null, EventArgs.Empty });
-        }
-
-        private static T Field<T>(object owner, string name)
-        {
-            return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner);
         }
 
         /// <summary>Opens the statement screen from the services menu and asks for March 2024 in rials.</summary>

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
+using System.Reflection;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using PeltaVel.Server;
@@ -60,7 +61,7 @@ namespace PeltaVel.Tests
             frmHome.GetInstance().Show();
             frmUpdateData update = frmUpdateData.GetInstance();
             update.Show();
-            update.GetType().GetMethod("btnUpdate_Click", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(update, new object[] { null, EventArgs.Empty });
+            Screens.Run(update, "btnUpdate_Click");
             Until(() => LoadData.getBranches.Count > 0 && LoadData.getPaymentValues.Count > 0 && LoadData.WaitingBar.Parent == null);
             update.Close();
             usrLogin login = usrLogin.GetInstance();
@@ -87,6 +88,22 @@ namespace PeltaVel.Tests
             Server.Stop();
             RadMessageBox.Answer = null;
             LoadData.getDataLogin = null;
+        }
+    }
+
+    /// <summary>
+    /// Reaches a screen's own controls and handlers, as its designer wired them.
+    /// </summary>
+    public static class Screens
+    {
+        public static T Field<T>(object owner, string name)
+        {
+            return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner);
+        }
+
+        public static void Run(object owner, string method)
+        {
+            owner.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(owner, new object[] { null, EventArgs.Empty });
         }
     }
 }

@@ -6,6 +6,7 @@ using PeltaVel.UC;
 using PeltaVel.UC.usServiceRalvilin;
 using Telerik.WinControls.UI;
 using Xunit;
+using static PeltaVel.Tests.Screens;
 
 namespace PeltaVel.Tests
 {
@@ -35,11 +36,6 @@ namespace PeltaVel.Tests
             T screen = usrPaymentLayout.GetInstance.Controls.OfType<T>().Single();
             Service.Until(() => screen.cmbAccount.Items.Count > 0);
             return screen;
-        }
-
-        private static C Field<C>(object owner, string name) where C : class
-        {
-            return (C)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner);
         }
 
         private static void Choose(ComboBox combo, string text)
