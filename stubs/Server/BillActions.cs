@@ -4,6 +4,7 @@ using System;
 using System.Globalization;
 using System.Linq;
 using Newtonsoft.Json.Linq;
+using PeltaVel.Classes;
 
 namespace PeltaVel.Server
 {
@@ -14,12 +15,12 @@ namespace PeltaVel.Server
 
         void AddBillOperations()
         {
-            AddBill(9, "Landline", 1, 0);          // LAND_LINE_BILL
-            AddBill(17, "TeleYemen", 1, 0);        // TELL_YEMEN_BILL
-            AddBill(10, "Yemen Mobile", 4, 0);     // YEMEN_MOBILE_BILL
-            AddBill(11, "YOU", 5, 58);             // YOU_BILL, INVALID_YOU_CATEGORIES
-            AddBill(12, "SabaFon", 6, 59, 10);     // SABAFONE_BILL, INVALID_SABAFON_CATEGORIES
-            AddBill(13, "Y", 7, 60);               // Y_TELECOME_BILL, INVALID_WAY_CATEGORIES
+            AddBill(OperationType.LAND_LINE_BILL, "Landline", 1, 0);
+            AddBill(OperationType.TELL_YEMEN_BILL, "TeleYemen", 1, 0);
+            AddBill(OperationType.YEMEN_MOBILE_BILL, "Yemen Mobile", 4, 0);
+            AddBill(OperationType.YOU_BILL, "YOU", 5, ErrorType.INVALID_YOU_CATEGORIES);
+            AddBill(OperationType.SABAFONE_BILL, "SabaFon", 6, ErrorType.INVALID_SABAFON_CATEGORIES, 10);
+            AddBill(OperationType.Y_TELECOME_BILL, "Y", 7, ErrorType.INVALID_WAY_CATEGORIES);
         }
 
         /// <summary>
@@ -34,7 +35,7 @@ namespace PeltaVel.Server
                 Account account = UserAccount(user, data);
                 string number = Required(data, "MobileNumber");
                 if (!decimal.TryParse(Str(data, "Amount"), NumberStyles.Float, CultureInfo.InvariantCulture, out decimal value) || value <= 0)
-                    throw new ServiceException(57, "The amount is not valid."); // INVALID_AMOUNT
+                    throw new ServiceException(ErrorType.INVALID_AMOUNT, "The amount is not valid.");
                 string lineType = Str(data, "LineType");
                 bool prepaid = lineType == null || lineType == "0" || lineType == "1";
                 if (categoryError != 0 && prepaid && !Directory("PaymentValues").Any(v => (int)v["TypeID"] == paymentType && (decimal)v["Value"] == value))
@@ -43,23 +44,17 @@ namespace PeltaVel.Server
                 decimal rate = Directory("Taxes").Where(t => (int)t["TypeID"] == paymentType).Select(t => (decimal)t["Tax"]).FirstOrDefault();
                 decimal tax = Math.Round(price * rate, 2);
                 decimal total = price + tax;
-                CheckBalance(account, total);
+                CheckBalance(account, BillCurrency, total);
                 string question = $"Pay the {name} bill of {number}: {Amount(price)} + tax {Amount(tax)} = {Amount(total)} {BillCurrency} from account {account.Number}?";
                 return new Plan(question, () =>
                 {
-                    CheckBalance(account, total);
+                    CheckBalance(account, BillCurrency, total);
                     account.Post(BillCurrency, total, 0, $"{name} bill {number}", opType);
                     string paid = $"The {name} bill of {number} was paid. Balance: {Amount(account.Balances[BillCurrency])} {BillCurrency}.";
                     SendSms(user.Profile.Mobile, paid);
                     return paid;
                 });
             };
-        }
-
-        static void CheckBalance(Account account, decimal total)
-        {
-            account.Balances.TryGetValue(BillCurrency, out decimal balance);
-            if (balance < total) throw new ServiceException(74, "The account balance is not enough."); // ACCOINT_NoBalance
         }
 
         JArray Directory(string list) => State.Directory[list] as JArray ?? new JArray();

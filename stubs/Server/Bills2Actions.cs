@@ -2,6 +2,7 @@
 // MoneyOperation operations, run by ConfirmOperation), paid as the other bills (AddBill); water and
 // electricity bills name a region of the directory lists.
 using System.Linq;
+using PeltaVel.Classes;
 
 namespace PeltaVel.Server
 {
@@ -9,12 +10,12 @@ namespace PeltaVel.Server
     {
         void AddBills2Operations()
         {
-            AddBill(14, "water", 8, 0);              // WATER_BILL, PaymentValueType.WATER
-            InRegion(14, "WaterRegions");
-            AddBill(15, "electricity", 9, 0);        // ELECTRICITY_BILL, PaymentValueType.ELECTRICITY
-            InRegion(15, "ElectricityRegions");
-            AddBill(16, "ADSL", 2, 0);               // ADSL_BILL, PaymentValueType.ADSL
-            AddBill(37, "AdenNet", 3, 0);            // ADEN_NET, PaymentValueType.ADEN_NET
+            AddBill(OperationType.WATER_BILL, "water", 8, 0);              // PaymentValueType.WATER
+            InRegion(OperationType.WATER_BILL, "WaterRegions");
+            AddBill(OperationType.ELECTRICITY_BILL, "electricity", 9, 0);  // PaymentValueType.ELECTRICITY
+            InRegion(OperationType.ELECTRICITY_BILL, "ElectricityRegions");
+            AddBill(OperationType.ADSL_BILL, "ADSL", 2, 0);                // PaymentValueType.ADSL
+            AddBill(OperationType.ADEN_NET, "AdenNet", 3, 0);              // PaymentValueType.ADEN_NET
         }
 
         /// <summary>The bill of opType is refused unless its RegionNo is one of the directory list's regions.</summary>
@@ -24,7 +25,7 @@ namespace PeltaVel.Server
             Operations[opType] = (user, data) =>
             {
                 if (!Directory(list).Any(r => (string)r["ID"] == Str(data, "RegionNo")))
-                    throw new ServiceException(61, "The region was not found."); // DID_NOT_FIND_REGION
+                    throw new ServiceException(ErrorType.DID_NOT_FIND_REGION, "The region was not found.");
                 return bill(user, data);
             };
         }

@@ -4,6 +4,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Newtonsoft.Json.Linq;
+using PeltaVel.Classes;
 
 namespace PeltaVel.Server
 {
@@ -35,7 +36,7 @@ namespace PeltaVel.Server
         {
             string branch = Required(call.Body, "BranchID");
             if (!(State.Directory["Branches"] is JArray branches) || !branches.Any(b => Same(Str((JObject)b, "ID"), branch)))
-                throw new ServiceException(Err.PAD_OPERATION_REQUEST_PARAM, "The branch is not known.");
+                throw new ServiceException(ErrorType.PAD_OPERATION_REQUEST_PARAM, "The branch is not known.");
             JArray prices = new JArray((State.Directory["CurrencyPrices"] as JArray ?? new JArray())
                 .Where(p => Same(Str((JObject)p, "BranchID"), branch)));
             return new Reply("", new JObject { ["CurrencyPrices"] = prices });
@@ -46,7 +47,7 @@ namespace PeltaVel.Server
         {
             User user = RequireUser(call);
             if (!int.TryParse(Required(call.Body, "MessageType"), out int type) || type < 1 || type > MessageTypes.Length)
-                throw new ServiceException(Err.PAD_OPERATION_REQUEST_PARAM, "The message type is not known.");
+                throw new ServiceException(ErrorType.PAD_OPERATION_REQUEST_PARAM, "The message type is not known.");
             var message = new HelperMessage
             {
                 UserName = user.UserName,

@@ -6,6 +6,7 @@ using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
 using Newtonsoft.Json.Linq;
+using PeltaVel.Classes;
 
 namespace PeltaVel.Server
 {
@@ -49,10 +50,10 @@ namespace PeltaVel.Server
 
         void AddHasadOperations()
         {
-            Queries[32] = GetGifts;            // GetGifts
-            Queries[34] = GetStatementHasad;   // GetStatementHasad
-            Operations[35] = GiftsTransfer;    // GiftsTransfer
-            Operations[36] = GiftsReplacement; // GiftsReplacement
+            Queries[OperationType.GetGifts] = GetGifts;
+            Queries[OperationType.GetStatementHasad] = GetStatementHasad;
+            Operations[OperationType.GiftsTransfer] = GiftsTransfer;
+            Operations[OperationType.GiftsReplacement] = GiftsReplacement;
         }
 
         static DateTime? OfferDate(string text) =>
@@ -73,13 +74,13 @@ namespace PeltaVel.Server
 
         static HasadInfo Member(User user)
         {
-            if (user.Hasad == null || !user.Hasad.HasHasad) throw new ServiceException(2, "You are not a Hasad customer."); // NOT_FOUND_DATA
+            if (user.Hasad == null || !user.Hasad.HasHasad) throw new ServiceException(ErrorType.NOT_FOUND_DATA, "You are not a Hasad customer.");
             return user.Hasad;
         }
 
         static void CheckPoints(HasadInfo hasad, long points)
         {
-            if (hasad.Points < points) throw new ServiceException(74, $"Your Hasad points ({hasad.Points}) are not enough for {points} points."); // ACCOINT_NoBalance
+            if (hasad.Points < points) throw new ServiceException(ErrorType.ACCOINT_NoBalance, $"Your Hasad points ({hasad.Points}) are not enough for {points} points.");
         }
 
         static void Book(HasadInfo hasad, long debit, long credit, string notes)
@@ -93,13 +94,13 @@ namespace PeltaVel.Server
             HasadInfo hasad = Member(user);
             long.TryParse(Required(data, "GiftOfferID"), out long offerID);
             Gift gift = State.Gifts.FirstOrDefault(g => g.OfferElement != null && g.OfferElement.OfferID == offerID && OnOffer(g));
-            if (gift == null) throw new ServiceException(2, "This gift is not on offer."); // NOT_FOUND_DATA
+            if (gift == null) throw new ServiceException(ErrorType.NOT_FOUND_DATA, "This gift is not on offer.");
             string where;
             if (gift.GiftTypeID == "1")
             {
                 string branchID = Required(data, "DeliveredPlace");
                 JToken branch = Directory("Branches").FirstOrDefault(b => Str((JObject)b, "ID") == branchID);
-                if (branch == null) throw new ServiceException(2, "The branch was not found."); // NOT_FOUND_DATA
+                if (branch == null) throw new ServiceException(ErrorType.NOT_FOUND_DATA, "The branch was not found.");
                 where = "to collect at " + branch["Name"]?["en"];
             }
             else
@@ -109,7 +110,7 @@ namespace PeltaVel.Server
             return new Plan($"Replace {points} points for the gift \"{gift.Name}\" {where}? Your points: {hasad.Points}.", () =>
             {
                 CheckPoints(hasad, points);
-                if (!OnOffer(gift)) throw new ServiceException(2, "This gift is not on offer."); // NOT_FOUND_DATA
+                if (!OnOffer(gift)) throw new ServiceException(ErrorType.NOT_FOUND_DATA, "This gift is not on offer.");
                 Book(hasad, points, 0, $"Gift \"{gift.Name}\" {where}");
                 gift.OfferElement.Quantity = (int.Parse(gift.OfferElement.Quantity) - 1).ToString();
                 return $"The gift \"{gift.Name}\" was replaced for {points} points. Your points: {hasad.Points}.";
@@ -121,7 +122,7 @@ namespace PeltaVel.Server
             HasadInfo hasad = Member(user);
             string mobile = Required(data, "MobileNumber");
             if (!long.TryParse(Required(data, "points"), NumberStyles.None, CultureInfo.InvariantCulture, out long points) || points <= 0)
-                throw new ServiceException(57, "The points are not valid."); // INVALID_AMOUNT
+                throw new ServiceException(ErrorType.INVALID_AMOUNT, "The points are not valid.");
             CheckPoints(hasad, points);
             string note = Str(data, "Notes");
             string notes = $"Points sent to {mobile}" + (string.IsNullOrWhiteSpace(note) ? "" : ": " + note);
@@ -140,7 +141,7 @@ namespace PeltaVel.Server
             string text = Required(data, key);
             if (DateTime.TryParseExact(text, DateFormat, CultureInfo.InvariantCulture, DateTimeStyles.None, out DateTime d)
                 || DateTime.TryParse(text, CultureInfo.InvariantCulture, DateTimeStyles.None, out d)) return d.Date;
-            throw new ServiceException(27, $"{key} is not a date."); // INVALID_DATE_FORMAT
+            throw new ServiceException(ErrorType.INVALID_DATE_FORMAT, $"{key} is not a date.");
         }
 
         /// <summary>The title row, then the movements of the period (both days included), each with

@@ -3,6 +3,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Newtonsoft.Json.Linq;
+using PeltaVel.Classes;
 
 namespace PeltaVel.Server
 {
@@ -25,7 +26,7 @@ namespace PeltaVel.Server
 
         void AddMoneyOperations()
         {
-            Queries[23] = DisplayBalance; // DISPLAY_BALANCE
+            Queries[OperationType.DISPLAY_BALANCE] = DisplayBalance;
         }
 
         /// <summary>The account named by data[key], refused unless it is the user's.</summary>
@@ -34,7 +35,7 @@ namespace PeltaVel.Server
             string id = Str(data, key);
             Account account = State.Accounts.FirstOrDefault(a => a.ID == id || a.Number == id);
             if (account == null || !Same(account.Owner, user.UserName))
-                throw new ServiceException(Err.THIS_ACCOUNT_IS_NOT_YOUR_ACCOUNT, "This account is not your account.");
+                throw new ServiceException(ErrorType.THIS_ACCOUNT_IS_NOT_YOUR_ACCOUNT, "This account is not your account.");
             return account;
         }
 
@@ -57,7 +58,7 @@ namespace PeltaVel.Server
                 return new Reply("", Encrypt(user, query(user, data)));
             }
             if (!Operations.TryGetValue(opType, out var handler))
-                throw new ServiceException(Err.PAD_OPERATION_REQUEST_PARAM, "Unknown operation.");
+                throw new ServiceException(ErrorType.PAD_OPERATION_REQUEST_PARAM, "Unknown operation.");
             CheckPersonCode(user, data);
             Plan plan = handler(user, data);
             var pending = new PendingOperation
@@ -80,10 +81,10 @@ namespace PeltaVel.Server
             JObject body = call.Body;
             long.TryParse(Str(body, "TransactionID"), out long id);
             PendingOperation pending = State.Transactions.FirstOrDefault(t => t.TransactionID == id);
-            if (pending == null) throw new ServiceException(Err.DID_NOT_FIND_TRANSACTION, "The operation was not found.");
-            if (pending.ConfirmCode != Str(body, "ConfirmCode")) throw new ServiceException(Err.INVALID_CONFIRM_CODE, "The confirmation code is not correct.");
-            if (pending.Confirmed) throw new ServiceException(Err.TRANSACTION_WAS_CONFIRM, "This operation was already confirmed.");
-            if (Str(body, "PersonCode") != pending.User.PersonCode) throw new ServiceException(Err.PERSONCODE_NOT_CURRECT, "The person code is not correct.");
+            if (pending == null) throw new ServiceException(ErrorType.DID_NOT_FIND_TRANSACTION, "The operation was not found.");
+            if (pending.ConfirmCode != Str(body, "ConfirmCode")) throw new ServiceException(ErrorType.INVALID_CONFIRM_CODE, "The confirmation code is not correct.");
+            if (pending.Confirmed) throw new ServiceException(ErrorType.TRANSACTION_WAS_CONFIRM, "This operation was already confirmed.");
+            if (Str(body, "PersonCode") != pending.User.PersonCode) throw new ServiceException(ErrorType.PERSONCODE_NOT_CURRECT, "The person code is not correct.");
             string message = pending.Execute();
             pending.Confirmed = true;
             return new Reply(message ?? "The operation was completed.");

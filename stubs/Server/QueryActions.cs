@@ -6,6 +6,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Newtonsoft.Json.Linq;
+using PeltaVel.Classes;
 
 namespace PeltaVel.Server
 {
@@ -19,10 +20,6 @@ namespace PeltaVel.Server
 
     public partial class StubServer
     {
-        // TransferQueryType
-        public const int QueryAll = 1, QueryUnDelivered = 2, QueryDelivered = 3, QueryByNumber = 4, QueryByPeriod = 5;
-        public const int NOT_FOUND_DATA = 2, DID_NOT_COMPLATE_OPERATION = 45, PAD_QUERY_TYPE = 84;
-
         readonly Dictionary<long, TransferQuery> transferQueries = new Dictionary<long, TransferQuery>();
 
         /// <summary>
@@ -34,8 +31,8 @@ namespace PeltaVel.Server
         {
             Account account = UserAccount(user, data);
             int.TryParse(Str(data, "QueryType"), out int type);
-            if (type < QueryAll || type > QueryByPeriod) throw new ServiceException(PAD_QUERY_TYPE, "The query type is not known.");
-            if (!int.TryParse(Str(data, "PageNo") ?? "1", out int page) || page < 1) throw new ServiceException(Err.COUND_NOT_FIND_PAGE, "The page is not valid.");
+            if (type < TransferQueryType.ALL || type > TransferQueryType.BY_PERIOD_DATE) throw new ServiceException(ErrorType.PAD_QUERY_TYPE, "The query type is not known.");
+            if (!int.TryParse(Str(data, "PageNo") ?? "1", out int page) || page < 1) throw new ServiceException(ErrorType.COUND_NOT_FIND_PAGE, "The page is not valid.");
             if (!int.TryParse(Str(data, "PageSize") ?? "13", out int size) || size < 1) size = 13;
             TransferQuery query;
             string id = Str(data, "TransactionID");
@@ -43,17 +40,17 @@ namespace PeltaVel.Server
             {
                 long.TryParse(id, out long queryID);
                 if (!transferQueries.TryGetValue(queryID, out query) || query.User != user)
-                    throw new ServiceException(NOT_FOUND_DATA, "The query was not found; please query again.");
+                    throw new ServiceException(ErrorType.NOT_FOUND_DATA, "The query was not found; please query again.");
             }
             else
             {
                 query = new TransferQuery { ID = State.NextTransactionID++, User = user, Transfers = Find(account, type, data) };
                 transferQueries[query.ID] = query;
             }
-            List<Transfer> delivered = type == QueryUnDelivered ? new List<Transfer>() : query.Transfers.Where(t => t.IsDelivered).ToList();
-            List<Transfer> undelivered = type == QueryDelivered ? new List<Transfer>() : query.Transfers.Where(t => !t.IsDelivered).ToList();
+            List<Transfer> delivered = type == TransferQueryType.UN_DELIVERED ? new List<Transfer>() : query.Transfers.Where(t => t.IsDelivered).ToList();
+            List<Transfer> undelivered = type == TransferQueryType.DELIVERED ? new List<Transfer>() : query.Transfers.Where(t => !t.IsDelivered).ToList();
             int deliveredPages = (delivered.Count + size - 1) / size, undeliveredPages = (undelivered.Count + size - 1) / size;
-            if (page > 1 && page > Math.Max(deliveredPages, undeliveredPages)) throw new ServiceException(Err.COUND_NOT_FIND_PAGE, "There is no such page.");
+            if (page > 1 && page > Math.Max(deliveredPages, undeliveredPages)) throw new ServiceException(ErrorType.COUND_NOT_FIND_PAGE, "There is no such page.");
             return new
             {
                 ID = query.ID,
@@ -70,13 +67,13 @@ namespace PeltaVel.Server
             IEnumerable<Transfer> sent = State.Transfers.Where(t => t.AccountID == account.ID).OrderByDescending(t => t.Date);
             switch (type)
             {
-                case QueryUnDelivered: sent = sent.Where(t => !t.IsDelivered); break;
-                case QueryDelivered: sent = sent.Where(t => t.IsDelivered); break;
-                case QueryByNumber:
+                case TransferQueryType.UN_DELIVERED: sent = sent.Where(t => !t.IsDelivered); break;
+                case TransferQueryType.DELIVERED: sent = sent.Where(t => t.IsDelivered); break;
+                case TransferQueryType.BY_TRANSFER_NUMBER:
                     string number = Required(data, "TransferNumber").Trim();
                     sent = sent.Where(t => t.TransferNumber == number);
                     break;
-                case QueryByPeriod:
+                case TransferQueryType.BY_PERIOD_DATE:
                     DateTime from = ReportDate(data, "FromDate"), to = ReportDate(data, "ToDate").AddDays(1);
                     sent = sent.Where(t => t.Date >= from && t.Date < to);
                     break;
@@ -110,10 +107,10 @@ namespace PeltaVel.Server
             Account account = UserAccount(user, data);
             string number = Required(data, "TransferNumber");
             Transfer transfer = State.Transfers.FirstOrDefault(t => t.TransferNumber == number && t.AccountID == account.ID);
-            if (transfer == null) throw new ServiceException(NOT_FOUND_DATA, $"There is no transfer {number} from this account.");
-            if (transfer.IsDelivered) throw new ServiceException(DID_NOT_COMPLATE_OPERATION, $"Transfer {number} was already delivered.");
+            if (transfer == null) throw new ServiceException(ErrorType.NOT_FOUND_DATA, $"There is no transfer {number} from this account.");
+            if (transfer.IsDelivered) throw new ServiceException(ErrorType.DID_NOT_COMPLATE_OPERATION, $"Transfer {number} was already delivered.");
             bool stop = Str(data, "IsStop") == "true";
-            if (stop == transfer.IsStop) throw new ServiceException(DID_NOT_COMPLATE_OPERATION, stop ? $"Transfer {number} is already stopped." : $"Transfer {number} is not stopped.");
+            if (stop == transfer.IsStop) throw new ServiceException(ErrorType.DID_NOT_COMPLATE_OPERATION, stop ? $"Transfer {number} is already stopped." : $"Transfer {number} is not stopped.");
             string reason = stop ? Required(data, "StopReason") : Str(data, "StopReason");
             string what = $"transfer {number} of {Amount(transfer.Amount)} {transfer.Currency} to {transfer.ReceiverName}";
             return new Plan(stop ? $"Stop {what}? Reason: {reason}" : $"Release {what}?", () =>

@@ -5,6 +5,7 @@ using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
 using Newtonsoft.Json.Linq;
+using PeltaVel.Classes;
 
 namespace PeltaVel.Server
 {
@@ -15,7 +16,7 @@ namespace PeltaVel.Server
         static DateTime ReportDate(JObject data, string key)
         {
             if (!DateTime.TryParseExact(Str(data, key), DateFormats, CultureInfo.InvariantCulture, DateTimeStyles.None, out DateTime date))
-                throw new ServiceException(27, "The date is not valid: " + Str(data, key)); // INVALID_DATE_FORMAT
+                throw new ServiceException(ErrorType.INVALID_DATE_FORMAT, "The date is not valid: " + Str(data, key));
             return date.Date;
         }
 
@@ -39,7 +40,7 @@ namespace PeltaVel.Server
             Account account = UserAccount(user, data);
             string currencyID = Required(data, "CurrencyID");
             string currency = (string)Directory("Currencies").FirstOrDefault(c => (string)c["ID"] == currencyID)?["Code"]
-                ?? throw new ServiceException(Err.PAD_OPERATION_REQUEST_PARAM, "The currency is not known.");
+                ?? throw new ServiceException(ErrorType.PAD_OPERATION_REQUEST_PARAM, "The currency is not known.");
             DateTime from = ReportDate(data, "FromDate"), to = ReportDate(data, "ToDate").AddDays(1);
             var movements = account.Movements.Select((m, i) => new { Movement = m, Number = i + 1 }).Where(m => m.Movement.Currency == currency).ToList();
             decimal balance = movements.Where(m => m.Movement.Date < from).Sum(m => m.Movement.Credit - m.Movement.Debit);

@@ -8,6 +8,7 @@ using System.Text;
 using System.Threading;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
+using PeltaVel.Classes;
 
 namespace PeltaVel.Server
 {
@@ -31,35 +32,6 @@ namespace PeltaVel.Server
     {
         public JObject Body;
         public string Token;
-    }
-
-    /// <summary>The codes of the client's ErrorType that this service uses.</summary>
-    public static class Err
-    {
-        public const int UNKNOW_ERROR = 1;
-        public const int FOUND_SAME_ACCOUNT_NAME = 8;
-        public const int PARAM_IS_REQUERED = 9;
-        public const int INVALID_ACTIVATION_CODE = 12;
-        public const int INVALID_USERNAME = 18;
-        public const int INVALID_MOBILE = 19;
-        public const int INVALID_ACCOUNT_NUMBER = 24;
-        public const int FOUND_A_REGESTERED_USER_BY_ACCOUNT = 30;
-        public const int PASSWORD_NOT_CURRECT = 34;
-        public const int PERSONCODE_NOT_CURRECT = 36;
-        public const int DID_NOT_FIND_TRANSACTION = 40;
-        public const int OLD_PASSWORD_NOT_CURRECT = 42;
-        public const int OLD_PERSONCODE_NOT_CURRECT = 43;
-        public const int PAD_OPERATION_REQUEST_PARAM = 46;
-        public const int INVALID_CONFIRM_CODE = 47;
-        public const int CryptographicException = 51;
-        public const int JsonSerializationException = 52;
-        public const int TRANSACTION_WAS_CONFIRM = 55;
-        public const int USER_IS_NOT_ACTIVATED = 60;
-        public const int USER_IS_DISABLED = 61;
-        public const int THIS_ACCOUNT_IS_NOT_YOUR_ACCOUNT = 66;
-        public const int INVALID_SESSION = 69;
-        public const int COUND_NOT_FIND_PAGE = 85;
-        public const int TOKEN_NOT_SPECIFIED = 135;
     }
 
     public partial class StubServer
@@ -93,11 +65,11 @@ namespace PeltaVel.Server
             AddDirectoryActions();
             AddBillOperations();
             AddHasadOperations();
-            Queries[24] = ReportAccount; // REPORT_ACCOUNT
+            Queries[OperationType.REPORT_ACCOUNT] = ReportAccount;
             AddTransferOperations();
             AddBills2Operations();
-            Queries[25] = QueryTransfers;    // TRANSFER_QUERY
-            Operations[29] = StopTransfer;   // STOP_TRANSFER
+            Queries[OperationType.TRANSFER_QUERY] = QueryTransfers;
+            Operations[OperationType.STOP_TRANSFER] = StopTransfer;
         }
 
         public void Start()
@@ -141,10 +113,10 @@ namespace PeltaVel.Server
                 try
                 {
                     if (context.Request.HttpMethod != "POST" || !Actions.TryGetValue(action, out var handler))
-                        throw new ServiceException(Err.COUND_NOT_FIND_PAGE, $"Unknown action '{action}'.");
+                        throw new ServiceException(ErrorType.COUND_NOT_FIND_PAGE, $"Unknown action '{action}'.");
                     JObject json;
                     try { json = string.IsNullOrWhiteSpace(body) ? new JObject() : JObject.Parse(body); }
-                    catch (JsonException) { throw new ServiceException(Err.JsonSerializationException, "The request is not a JSON object."); }
+                    catch (JsonException) { throw new ServiceException(ErrorType.JsonSerializationException, "The request is not a JSON object."); }
                     Reply r = handler(new Call { Body = json, Token = context.Request.Headers["Token"] });
                     reply = new JObject { ["Success"] = true, ["Message"] = r.Message, ["Data"] = r.Data == null ? JValue.CreateNull() : JToken.FromObject(r.Data) };
                     if (r is FlatReply flat) reply.Merge(flat.Fields);
@@ -155,7 +127,7 @@ namespace PeltaVel.Server
                 }
                 catch (Exception ex)
                 {
-                    reply = new JObject { ["Success"] = false, ["Message"] = ex.Message, ["ErrorCode"] = Err.UNKNOW_ERROR };
+                    reply = new JObject { ["Success"] = false, ["Message"] = ex.Message, ["ErrorCode"] = ErrorType.UNKNOW_ERROR };
                 }
             }
             Console.WriteLine($"{context.Request.HttpMethod} {path} -> " + ((bool)reply["Success"] ? "ok" : "error " + reply["ErrorCode"]));
@@ -180,7 +152,7 @@ namespace PeltaVel.Server
         public static string Required(JObject o, string key)
         {
             string value = Str(o, key);
-            if (string.IsNullOrEmpty(value)) throw new ServiceException(Err.PARAM_IS_REQUERED, $"{key} is required.");
+            if (string.IsNullOrEmpty(value)) throw new ServiceException(ErrorType.PARAM_IS_REQUERED, $"{key} is required.");
             return value;
         }
 
@@ -192,17 +164,17 @@ namespace PeltaVel.Server
         User CheckCredentials(JObject body)
         {
             User user = FindUser(Str(body, "UserName"));
-            if (user == null) throw new ServiceException(Err.INVALID_USERNAME, "The user name is not known.");
-            if (user.Password != Str(body, "Password")) throw new ServiceException(Err.PASSWORD_NOT_CURRECT, "The password is not correct.");
-            if (user.IsDisabled) throw new ServiceException(Err.USER_IS_DISABLED, "This user is disabled.");
+            if (user == null) throw new ServiceException(ErrorType.INVALID_USERNAME, "The user name is not known.");
+            if (user.Password != Str(body, "Password")) throw new ServiceException(ErrorType.PASSWORD_NOT_CURRECT, "The password is not correct.");
+            if (user.IsDisabled) throw new ServiceException(ErrorType.USER_IS_DISABLED, "This user is disabled.");
             return user;
         }
 
         /// <summary>The logged-in user of the Token header.</summary>
         public User RequireUser(Call call)
         {
-            if (string.IsNullOrEmpty(call.Token)) throw new ServiceException(Err.TOKEN_NOT_SPECIFIED, "Please log in first.");
-            if (!State.Sessions.TryGetValue(call.Token, out User user)) throw new ServiceException(Err.INVALID_SESSION, "Your session is not valid; please log in again.");
+            if (string.IsNullOrEmpty(call.Token)) throw new ServiceException(ErrorType.TOKEN_NOT_SPECIFIED, "Please log in first.");
+            if (!State.Sessions.TryGetValue(call.Token, out User user)) throw new ServiceException(ErrorType.INVALID_SESSION, "Your session is not valid; please log in again.");
             return user;
         }
 
@@ -210,16 +182,16 @@ namespace PeltaVel.Server
         public static void CheckPersonCode(User user, JObject data)
         {
             string code = Str(data, "PersonCode");
-            if (code != null && code != user.PersonCode) throw new ServiceException(Err.PERSONCODE_NOT_CURRECT, "The person code is not correct.");
+            if (code != null && code != user.PersonCode) throw new ServiceException(ErrorType.PERSONCODE_NOT_CURRECT, "The person code is not correct.");
         }
 
         /// <summary>Reads {"Data": encrypted JSON, "OpType": N}.</summary>
         static JObject DecryptBody(User user, JObject body, out int opType)
         {
-            if (!int.TryParse(Str(body, "OpType"), out opType)) throw new ServiceException(Err.PAD_OPERATION_REQUEST_PARAM, "The operation type is missing.");
+            if (!int.TryParse(Str(body, "OpType"), out opType)) throw new ServiceException(ErrorType.PAD_OPERATION_REQUEST_PARAM, "The operation type is missing.");
             string data = Required(body, "Data");
             try { return JObject.Parse(OmqSecurity.CryptoHelper.Decrypt(data, user.PrivateKey)); }
-            catch (Exception) { throw new ServiceException(Err.CryptographicException, "The request could not be read with your key."); }
+            catch (Exception) { throw new ServiceException(ErrorType.CryptographicException, "The request could not be read with your key."); }
         }
 
         static string Encrypt(User user, object answer) => OmqSecurity.CryptoHelper.Encrypt(JsonConvert.SerializeObject(answer), user.PrivateKey);

@@ -5,6 +5,7 @@ using System;
 using System.Globalization;
 using System.Linq;
 using Newtonsoft.Json.Linq;
+using PeltaVel.Classes;
 
 namespace PeltaVel.Server
 {
@@ -49,10 +50,6 @@ namespace PeltaVel.Server
         public const int ToBranch = 0, ToAgent = 1, ToAccount = 2, ToSadad = 3;
         static readonly string[] TargetTypes = { "Branch", "Agent", "Account", "Sadad" };
 
-        // ErrorType codes of the transfers
-        public const int INVALID_MOBILE = 19, INVALID_AMOUNT = 57, ReciverName_Must4Names = 66, Account_NotExist = 69,
-            Target_NotExist = 71, ACCOINT_NoBalance = 74, Target_IsNotAllowed = 75, Currency_NotExist = 76;
-
         /// <summary>Commission rate per target type, and the least commission per currency.</summary>
         static readonly decimal[] CommissionRates = { 0.01m, 0.015m, 0m, 0m };
         static readonly System.Collections.Generic.Dictionary<string, decimal> LeastCommission =
@@ -61,10 +58,10 @@ namespace PeltaVel.Server
         void AddTransferOperations()
         {
             Actions["GetCommission"] = GetCommission;
-            Operations[18] = (user, data) => SendTransfer(user, data, 18, ToBranch);  // SEND_TRANSFER
-            Operations[31] = (user, data) => SendTransfer(user, data, 31, ToAgent);   // SEND_TRANSFER_TO_AGENT
-            Operations[19] = TransferToAccount;                                         // TRANSFER_TO_RALVILIN_ACCOUNT
-            Operations[20] = TransferToSadad;                                           // TRANSFER_TO_SADAD_ACCOUNT
+            Operations[OperationType.SEND_TRANSFER] = (user, data) => SendTransfer(user, data, OperationType.SEND_TRANSFER, ToBranch);
+            Operations[OperationType.SEND_TRANSFER_TO_AGENT] = (user, data) => SendTransfer(user, data, OperationType.SEND_TRANSFER_TO_AGENT, ToAgent);
+            Operations[OperationType.TRANSFER_TO_RALVILIN_ACCOUNT] = TransferToAccount;
+            Operations[OperationType.TRANSFER_TO_SADAD_ACCOUNT] = TransferToSadad;
         }
 
         /// <summary>The commission of sending Amount of CurrencyID to TargetID of TargetType (0 branch, 1 agent).</summary>
@@ -73,7 +70,7 @@ namespace PeltaVel.Server
             RequireUser(call);
             JObject body = call.Body;
             int.TryParse(Str(body, "TargetType"), out int targetType);
-            if (targetType != ToBranch && targetType != ToAgent) throw new ServiceException(Err.PAD_OPERATION_REQUEST_PARAM, "The target type is not known.");
+            if (targetType != ToBranch && targetType != ToAgent) throw new ServiceException(ErrorType.PAD_OPERATION_REQUEST_PARAM, "The target type is not known.");
             Target(targetType, Required(body, "TargetID"));
             decimal amount = TransferAmount(body);
             JObject currency = Currency(Required(body, "CurrencyID"));
@@ -95,10 +92,10 @@ namespace PeltaVel.Server
             Account account = UserAccount(user, data);
             JObject target = Target(targetType, Required(data, "BranchID"));
             if (targetType == ToAgent && Str(target, "CountryID") != "1")
-                throw new ServiceException(Target_IsNotAllowed, $"{Name(target)} pays only international transfers.");
+                throw new ServiceException(ErrorType.Target_IsNotAllowed, $"{Name(target)} pays only international transfers.");
             string receiver = Required(data, "ReceiverName").Trim();
             if (receiver.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries).Length < 4)
-                throw new ServiceException(ReciverName_Must4Names, "The receiver's name must have four parts.");
+                throw new ServiceException(ErrorType.ReciverName_Must4Names, "The receiver's name must have four parts.");
             string phone = Required(data, "ReceiverPhone");
             decimal amount = TransferAmount(data);
             JObject currency = Currency(Required(data, "CurrencyID"));
@@ -107,7 +104,7 @@ namespace PeltaVel.Server
             // With the commission in the money, the receiver gets the amount less the commission.
             bool inside = Str(data, "IsDiscountCommission") == "true";
             decimal paid = inside ? amount : amount + commission, received = paid - commission;
-            if (received <= 0) throw new ServiceException(INVALID_AMOUNT, "The amount does not cover the commission.");
+            if (received <= 0) throw new ServiceException(ErrorType.INVALID_AMOUNT, "The amount does not cover the commission.");
             CheckBalance(account, code, paid);
             string question = $"Send {Amount(received)} {code} to {receiver} ({phone}) at {Name(target)}: {Amount(received)} + commission {Amount(commission)} = {Amount(paid)} {code} from account {account.Number}?";
             return new Plan(question, () =>
@@ -123,8 +120,8 @@ namespace PeltaVel.Server
             Account account = UserAccount(user, data);
             string number = Required(data, "AccountNumber");
             Account to = State.Accounts.FirstOrDefault(a => a.Number == number);
-            if (to == null) throw new ServiceException(Account_NotExist, $"There is no account {number}.");
-            if (to == account) throw new ServiceException(Target_IsNotAllowed, "An account cannot transfer to itself.");
+            if (to == null) throw new ServiceException(ErrorType.Account_NotExist, $"There is no account {number}.");
+            if (to == account) throw new ServiceException(ErrorType.Target_IsNotAllowed, "An account cannot transfer to itself.");
             decimal amount = TransferAmount(data);
             JObject currency = Currency(Required(data, "CurrencyID"));
             string code = (string)currency["Code"];
@@ -145,7 +142,7 @@ namespace PeltaVel.Server
             Account account = UserAccount(user, data);
             string mobile = Required(data, "AccountNumber");
             if (mobile.Length != 9 || mobile[0] != '7' || !mobile.All(char.IsDigit))
-                throw new ServiceException(INVALID_MOBILE, $"{mobile} is not a Sadad wallet number.");
+                throw new ServiceException(ErrorType.INVALID_MOBILE, $"{mobile} is not a Sadad wallet number.");
             decimal amount = TransferAmount(data);
             JObject currency = Currency(Required(data, "CurrencyID"));
             string code = (string)currency["Code"];
@@ -206,28 +203,28 @@ namespace PeltaVel.Server
         JObject Target(int targetType, string id)
         {
             JObject target = Directory(targetType == ToAgent ? "Agents" : "Branches").OfType<JObject>().FirstOrDefault(t => Str(t, "ID") == id);
-            if (target == null) throw new ServiceException(Target_NotExist, "The target is not known.");
+            if (target == null) throw new ServiceException(ErrorType.Target_NotExist, "The target is not known.");
             return target;
         }
 
         JObject Currency(string id)
         {
             JObject currency = Directory("Currencies").OfType<JObject>().FirstOrDefault(c => Str(c, "ID") == id);
-            if (currency == null) throw new ServiceException(Currency_NotExist, "The currency is not known.");
+            if (currency == null) throw new ServiceException(ErrorType.Currency_NotExist, "The currency is not known.");
             return currency;
         }
 
         static decimal TransferAmount(JObject data)
         {
             if (!decimal.TryParse(Str(data, "Amount"), NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out decimal amount) || amount <= 0)
-                throw new ServiceException(INVALID_AMOUNT, "The amount is not valid.");
+                throw new ServiceException(ErrorType.INVALID_AMOUNT, "The amount is not valid.");
             return amount;
         }
 
         static void CheckBalance(Account account, string currency, decimal total)
         {
             account.Balances.TryGetValue(currency, out decimal balance);
-            if (balance < total) throw new ServiceException(ACCOINT_NoBalance, "The account balance is not enough.");
+            if (balance < total) throw new ServiceException(ErrorType.ACCOINT_NoBalance, "The account balance is not enough.");
         }
 
         /// <summary>The English name of a directory entry (Name is {"ar","en"} or plain text).</summary>

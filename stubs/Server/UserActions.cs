@@ -5,6 +5,7 @@ using System.Linq;
 using System.Reflection;
 using System.Security.Cryptography;
 using Newtonsoft.Json.Linq;
+using PeltaVel.Classes;
 
 namespace PeltaVel.Server
 {
@@ -37,17 +38,17 @@ namespace PeltaVel.Server
         Reply LogIn(Call call)
         {
             User user = CheckCredentials(call.Body);
-            if (!user.IsActivated) throw new ServiceException(Err.USER_IS_NOT_ACTIVATED, "This user is not activated yet; enter the activation code sent to your mobile.");
+            if (!user.IsActivated) throw new ServiceException(ErrorType.USER_IS_NOT_ACTIVATED, "This user is not activated yet; enter the activation code sent to your mobile.");
             return new Reply($"Welcome {user.Profile.FullName}.", LoginData(user));
         }
 
         Reply ForgetPassword(Call call)
         {
             User user = FindUser(Str(call.Body, "UserName"));
-            if (user == null) throw new ServiceException(Err.INVALID_USERNAME, "The user name is not known.");
+            if (user == null) throw new ServiceException(ErrorType.INVALID_USERNAME, "The user name is not known.");
             string mobile = Str(call.Body, "Mobile");
             if (!string.IsNullOrEmpty(mobile) && mobile != user.Profile.Mobile)
-                throw new ServiceException(Err.INVALID_MOBILE, "The mobile number does not match this user.");
+                throw new ServiceException(ErrorType.INVALID_MOBILE, "The mobile number does not match this user.");
             user.Password = NewPassword();
             SendSms(user.Profile.Mobile, $"Your new password is {user.Password}");
             return new Reply("A new password was sent to your mobile number.");
@@ -64,7 +65,7 @@ namespace PeltaVel.Server
             JObject body = call.Body;
             string userName = Required(body, "UserName");
             string password = Required(body, "Password");
-            if (FindUser(userName) != null) throw new ServiceException(Err.FOUND_SAME_ACCOUNT_NAME, "This user name is taken; choose another.");
+            if (FindUser(userName) != null) throw new ServiceException(ErrorType.FOUND_SAME_ACCOUNT_NAME, "This user name is taken; choose another.");
 
             var user = new User { UserName = userName, Password = password };
             Account account;
@@ -73,8 +74,8 @@ namespace PeltaVel.Server
                 // An account the bank already holds: the user takes the holder's data.
                 string number = Required(body, "AccountNumber");
                 account = State.Accounts.FirstOrDefault(a => a.Number == number);
-                if (account == null) throw new ServiceException(Err.INVALID_ACCOUNT_NUMBER, "There is no account with this number.");
-                if (account.Owner != null) throw new ServiceException(Err.FOUND_A_REGESTERED_USER_BY_ACCOUNT, "This account is already tied to a user.");
+                if (account == null) throw new ServiceException(ErrorType.INVALID_ACCOUNT_NUMBER, "There is no account with this number.");
+                if (account.Owner != null) throw new ServiceException(ErrorType.FOUND_A_REGESTERED_USER_BY_ACCOUNT, "This account is already tied to a user.");
                 if (account.Holder != null) user.Profile = JObject.FromObject(account.Holder).ToObject<Profile>();
             }
             else
@@ -112,7 +113,7 @@ namespace PeltaVel.Server
             JObject body = call.Body;
             User user = CheckCredentials(body);
             if (user.ActivationCode == null || user.ActivationCode != Str(body, "ActivationCode"))
-                throw new ServiceException(Err.INVALID_ACTIVATION_CODE, "The activation code is not correct.");
+                throw new ServiceException(ErrorType.INVALID_ACTIVATION_CODE, "The activation code is not correct.");
             user.ActivationCode = null;
             user.IsActivated = true;
             string personCode = Str(body, "PersonCode");
@@ -142,7 +143,7 @@ namespace PeltaVel.Server
             int.TryParse(Str(call.Body, "DirType"), out int dirType);
             if (dirType == 0) return new Reply("", State.Directory);
             if (dirType < 0 || dirType >= names.Length || State.Directory[names[dirType]] == null)
-                throw new ServiceException(Err.PAD_OPERATION_REQUEST_PARAM, "Unknown directory type.");
+                throw new ServiceException(ErrorType.PAD_OPERATION_REQUEST_PARAM, "Unknown directory type.");
             return new Reply("", new JObject { [names[dirType]] = State.Directory[names[dirType]] });
         }
 
@@ -167,35 +168,35 @@ namespace PeltaVel.Server
             User user = RequireUser(call);
             JObject data = DecryptBody(user, call.Body, out int opType);
             if (!EditOperations.TryGetValue(opType, out var handler))
-                throw new ServiceException(Err.PAD_OPERATION_REQUEST_PARAM, "Unknown operation.");
+                throw new ServiceException(ErrorType.PAD_OPERATION_REQUEST_PARAM, "Unknown operation.");
             return new Reply(handler(user, data));
         }
 
         void AddEditOperations()
         {
-            EditOperations[1] = (user, data) => // UPDATE_USER
+            EditOperations[OperationType.UPDATE_USER] = (user, data) =>
             {
                 CheckPersonCode(user, data);
                 string newName = Str(data, "UserName");
                 if (!string.IsNullOrEmpty(newName) && !Same(newName, user.UserName))
                 {
-                    if (FindUser(newName) != null) throw new ServiceException(Err.FOUND_SAME_ACCOUNT_NAME, "This user name is taken; choose another.");
+                    if (FindUser(newName) != null) throw new ServiceException(ErrorType.FOUND_SAME_ACCOUNT_NAME, "This user name is taken; choose another.");
                     foreach (Account account in State.Accounts.Where(a => Same(a.Owner, user.UserName))) account.Owner = newName;
                     user.UserName = newName;
                 }
                 ApplyProfile(user.Profile, data);
                 return "Your data was saved.";
             };
-            EditOperations[2] = (user, data) => // CHANGE_PASSWORD
+            EditOperations[OperationType.CHANGE_PASSWORD] = (user, data) =>
             {
                 CheckPersonCode(user, data);
-                if (Str(data, "old_Password") != user.Password) throw new ServiceException(Err.OLD_PASSWORD_NOT_CURRECT, "The old password is not correct.");
+                if (Str(data, "old_Password") != user.Password) throw new ServiceException(ErrorType.OLD_PASSWORD_NOT_CURRECT, "The old password is not correct.");
                 user.Password = Required(data, "new_Password");
                 return "Your password was changed.";
             };
-            EditOperations[3] = (user, data) => // CHANGE_PERSON_CODE
+            EditOperations[OperationType.CHANGE_PERSON_CODE] = (user, data) =>
             {
-                if (Str(data, "old_PersonCode") != user.PersonCode) throw new ServiceException(Err.OLD_PERSONCODE_NOT_CURRECT, "The old person code is not correct.");
+                if (Str(data, "old_PersonCode") != user.PersonCode) throw new ServiceException(ErrorType.OLD_PERSONCODE_NOT_CURRECT, "The old person code is not correct.");
                 CheckPersonCode(user, data);
                 user.PersonCode = Required(data, "new_PersonCode");
                 return "Your person code was changed.";
