@@ -20,14 +20,22 @@ namespace PeltaVel
         }
 
         /// <summary>
+        /// An entry of the services menu that shows the service's screen over the menu.
+        /// </summary>
+        private void AddScreen(string text, Func<Control> screen)
+        {
+            AddService(text, entry => MoodBase.LoadScreen(screen(), usrPaymentLayout.GetInstance));
+        }
+
+        /// <summary>
         /// The branches, the agents and the contact page, each shown over the menu, and the help
         /// documents, listed under their entry.
         /// </summary>
         private void AddDirectoryServices()
         {
-            AddService(lng.Branches, entry => MoodBase.LoadScreen(usrBranches.GetInstance, usrPaymentLayout.GetInstance));
-            AddService(lng.Agents, entry => MoodBase.LoadScreen(usrAgents.GetInstance, usrPaymentLayout.GetInstance));
-            AddService(lng.ContactUs, entry => MoodBase.LoadScreen(usrContact.GetInstance, usrPaymentLayout.GetInstance));
+            AddScreen(lng.Branches, () => usrBranches.GetInstance);
+            AddScreen(lng.Agents, () => usrAgents.GetInstance);
+            AddScreen(lng.ContactUs, () => usrContact.GetInstance);
             ContextMenuStrip documents = new ContextMenuStrip { Name = "mnuHelp" };
             foreach (var document in new[] { Tuple.Create(lng.Records, LoadData.FileDocuments.Records), Tuple.Create(lng.Bills, LoadData.FileDocuments.Bills),
                 Tuple.Create(lng.Hasad, LoadData.FileDocuments.Hasad), Tuple.Create(lng.AccountServices, LoadData.FileDocuments.AccountServices),

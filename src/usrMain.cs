@@ -2,7 +2,10 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using PeltaVel.Language;
+using PeltaVel.UC.usMoneyTransfers;
+using PeltaVel.UC.usServiceHasad;
 using PeltaVel.UC.usServicePaymentBills;
+using PeltaVel.UC.usServiceRalvilin;
 
 namespace PeltaVel
 {
@@ -18,16 +21,24 @@ namespace PeltaVel
         {
             InitializeComponent();
             AddDirectoryServices();
-            AddService(lng.TelephoneBill, entry => MoodBase.LoadScreen(new usrTelephone(), usrPaymentLayout.GetInstance));
-            AddService(lng.YemenMobileBill, entry => MoodBase.LoadScreen(new usrYemenMobail(), usrPaymentLayout.GetInstance));
-            AddService(lng.YOUBill, entry => MoodBase.LoadScreen(new usrYOU(), usrPaymentLayout.GetInstance));
-            AddService(lng.SabaFonBill, entry => MoodBase.LoadScreen(new usrSabaFon(), usrPaymentLayout.GetInstance));
-            AddService(lng.YBill, entry => MoodBase.LoadScreen(new usrY(), usrPaymentLayout.GetInstance));
-            AddHasadServices();
-            AddReportServices();
-            AddTransferServices();
-            AddBills2Services();
-            AddQueryServices();
+            AddScreen(lng.TelephoneBill, () => new usrTelephone());
+            AddScreen(lng.YemenMobileBill, () => new usrYemenMobail());
+            AddScreen(lng.YOUBill, () => new usrYOU());
+            AddScreen(lng.SabaFonBill, () => new usrSabaFon());
+            AddScreen(lng.YBill, () => new usrY());
+            AddScreen(lng.Gifts, () => new usrGifts());
+            AddScreen(lng.GiftsTransfer, () => new usrGiftsTransfer());
+            AddScreen(lng.HasadReport, () => new usrHasadReport());
+            AddScreen(lng.AccountStatement, () => new usrReportAccount());
+            AddScreen(lng.SendTransferToBranch, () => new usrSendTransfer());
+            AddScreen(lng.SendTransferToAgent, () => new usrSendTransferToAgents());
+            AddScreen(lng.TransferToAccount, () => new usrTransferToAccount());
+            AddScreen(lng.TransferToSadad, () => new usrTransferToSadad());
+            AddScreen(lng.WaterBill, () => new usrWater());
+            AddScreen(lng.ElectricityBill, () => new usrElectricity());
+            AddScreen(lng.ADSLBill, () => new usrADSL());
+            AddScreen(lng.AdenNetBill, () => new usrAdenNet());
+            AddScreen(lng.TransferQuery, () => new usrSelectOfTransfer());
         }
 
         private void InitializeComponent()
