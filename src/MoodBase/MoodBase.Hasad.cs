@@ -3,11 +3,6 @@ using System.Drawing;
 using System.IO;
 using System.Net.Http;
 using System.Threading.Tasks;
-using System.Windows.Forms;
-using PeltaVel.Language;
-using Telerik.Reporting;
-using Telerik.Reporting.Processing;
-using Telerik.WinControls;
 
 namespace PeltaVel
 {

@@ -75,6 +75,14 @@ namespace PeltaVel
         }
 
         /// <summary>
+        /// The same check for the controls given one by one: each must be filled in.
+        /// </summary>
+        public static bool IsValidSuccess(params Control[] controls)
+        {
+            return IsValidSuccess(controls, null);
+        }
+
+        /// <summary>
         /// Shows the tool buttons and the name of the signed-in user on the main window, hides
         /// them otherwise.
         /// </summary>
