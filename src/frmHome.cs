@@ -57,13 +57,13 @@ namespace PeltaVel
             this.pnlTools.Controls.Add(this.btnLogOut);
             this.pnlTools.Controls.Add(this.btnUpdateData);
             this.pnlTools.Controls.Add(this.btnServices);
+            this.pnlTools.Controls.Add(this.btnAccount);
             // btnServices
             this.btnServices.BackColor = Color.White;
             this.btnServices.Name = "btnServices";
             this.btnServices.Size = new Size(110, 32);
             this.btnServices.Text = Language.lng.Services;
             this.btnServices.Click += new EventHandler(this.btnServices_Click);
-            this.pnlTools.Controls.Add(this.btnAccount);
             // btnUpdateData
             this.btnUpdateData.BackColor = Color.White;
             this.btnUpdateData.Name = "btnUpdateData";
