@@ -53,6 +53,20 @@ namespace PeltaVel.Tests
         }
 
         [Fact]
+        public void ForgottenPasswordIsReplacedByTheOneSentToTheMobile()
+        {
+            usrLogin.GetInstance().txtUserName.Text = "ahmed";
+            Service.Wait(usrLogin.GetInstance().doResetPassword());
+            Assert.Equal("A new password was sent to your mobile number.", service.Messages.Single());
+
+            LogIn("ahmed", "Pass@123");
+            Assert.Null(LoadData.getDataLogin);
+            LogIn("ahmed", service.State.Users.Single(u => u.UserName == "ahmed").Password);
+            Assert.NotNull(LoadData.getDataLogin);
+            MoodBase.LogOutUser();
+        }
+
+        [Fact]
         public void KeyIsSavedAtTheFirstLoginAndKeptAtTheNext()
         {
             string keyFile = MoodBase.GetLocalPath(OmqSecurity.Keys.KeyFile);
