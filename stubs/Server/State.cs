@@ -10,8 +10,12 @@ namespace PeltaVel.Server
     {
         public List<User> Users = new List<User>();
         public List<Account> Accounts = new List<Account>();
-        /// <summary>The directory lists (Branches, Agents, Currencies, ...) as getDirectory sends them.</summary>
+        /// <summary>The directory lists (Branches, Agents, Currencies, ...) as getDirectory sends them: the
+        /// shipped files of ListFiles, and the currency prices of seed.json.</summary>
         public JObject Directory = new JObject();
+        /// <summary>Currency ID -> the code that balances are kept in (YER, USD, SAR), given to each
+        /// currency of the list as "Code".</summary>
+        public Dictionary<string, string> CurrencyCodes = new Dictionary<string, string>();
         /// <summary>Every text a real service would have sent by SMS.</summary>
         public List<SmsMessage> Sms = new List<SmsMessage>();
         /// <summary>Two-step operations, pending and confirmed.</summary>

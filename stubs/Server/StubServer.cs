@@ -51,6 +51,7 @@ namespace PeltaVel.Server
         {
             this.port = port;
             State = JsonConvert.DeserializeObject<ServerState>(File.ReadAllText(seedPath));
+            LoadDirectory(Path.Combine(Path.GetDirectoryName(seedPath), "Directory"));
             Actions["LogIn"] = LogIn;
             Actions["ForgetPassword"] = ForgetPassword;
             Actions["RegisterUser"] = RegisterUser;

@@ -1,9 +1,11 @@
 // Stand-in for the web service: login, registration, activation, directory and the edit operations.
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Security.Cryptography;
+using System.Xml.Linq;
 using Newtonsoft.Json.Linq;
 using PeltaVel.Classes;
 
@@ -134,6 +136,27 @@ namespace PeltaVel.Server
             device.IsDisable = false;
             return new Reply("Your device was activated.", LoginData(user));
         }
+
+        /// <summary>The lists getDirectory sends, each in the file the program ships (src/Resources) and
+        /// writes again on an update.</summary>
+        static readonly Dictionary<string, string> ListFiles = new Dictionary<string, string>
+        {
+            ["Cities"] = "City.xml", ["States"] = "State.xml", ["Countries"] = "Country.xml", ["CardTypes"] = "CardTypes.xml",
+            ["Currencies"] = "Currency.xml", ["Branches"] = "Branch.xml", ["Agents"] = "Agent.xml",
+            ["ElectricityRegions"] = "ElectricityRegion.xml", ["WaterRegions"] = "WaterRegion.xml", ["Taxes"] = "Taxes.xml",
+            ["PaymentValues"] = "PaymentValues.xml", ["Nationalities"] = "Nationalities.xml"
+        };
+
+        void LoadDirectory(string folder)
+        {
+            foreach (var list in ListFiles)
+                State.Directory[list.Key] = new JArray(XDocument.Load(Path.Combine(folder, list.Value)).Root.Elements().Select(FromXml));
+            foreach (JObject currency in State.Directory["Currencies"])
+                currency["Code"] = State.CurrencyCodes[Str(currency, "ID")];
+        }
+
+        /// <summary>An element with elements inside becomes an object of them, any other its text.</summary>
+        static JToken FromXml(XElement e) => e.HasElements ? new JObject(e.Elements().Select(c => new JProperty(c.Name.LocalName, FromXml(c)))) : (JToken)e.Value;
 
         /// <summary>DirType 0 (All) sends every list; another DirType sends only its list.</summary>
         Reply GetDirectory(Call call)

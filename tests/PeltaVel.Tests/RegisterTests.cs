@@ -1,8 +1,10 @@
 using System;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using PeltaVel.Classes;
+using PeltaVel.Server;
 using Xunit;
 using static PeltaVel.Tests.Screens;
 
@@ -53,6 +55,32 @@ namespace PeltaVel.Tests
             Assert.Equal("nour", LoadData.getDataLogin.UserName);
             Assert.Single(usrPaymentLayout.GetInstance.Controls.OfType<usrMain>());
             MoodBase.LogOutUser();
+        }
+
+        [Fact]
+        public void NewAccountRegistersWithTheListsShippedOnAFreshHome()
+        {
+            // No data file yet: the program starts and reads its lists as on a new install.
+            Environment.SetEnvironmentVariable("XDG_DATA_HOME", Path.Combine(TestHome.DataHome, "fresh"));
+            typeof(LoadData).TypeInitializer.Invoke(null, null);
+            frmRigister register = new frmRigister();
+            register.Show();
+            Set(register, "txtUserName", "huda");
+            Set(register, "txtPassword", "Huda@123");
+            Set(register, "txtRePassword", "Huda@123");
+            foreach (string box in new[] { "txtNumberAccount", "txtName1", "txtName2", "txtName3", "txtName4", "txtAddress", "txtCard", "txtPlace" })
+                Set(register, box, "Aden 1");
+            Set(register, "txtPhone", "777123456");
+            Field<ComboBox>(register, "cmbState").SelectedIndex = 1;
+            Field<ComboBox>(register, "cmbCity").SelectedIndex = 2;
+            Field<ComboBox>(register, "cmbCardType").SelectedIndex = 1;
+            Run(register, "btnSave_Click");
+            Service.Until(() => usrPaymentLayout.GetInstance.Controls.Contains(usrActive.GetInstance));
+            TestHome.Use();
+
+            Profile profile = service.State.Users.Single(u => u.UserName == "huda").Profile;
+            Assert.Equal(new[] { "2", "3", "2" }, new[] { profile.StateID, profile.CityID, profile.CardTypeID });
+            MoodBase.UnloadLayout(usrActive.GetInstance);
         }
 
         [Fact]
