@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Threading.Tasks;
 using System.Windows.Forms;
+using PeltaVel.Classes.Machine;
 using PeltaVel.CustomTools;
 using PeltaVel.Language;
 
@@ -58,7 +59,8 @@ namespace PeltaVel
                 if (!MoodBase.IsValidSuccess(new Control[] { txtUserName, txtPassword })) return;
                 var login = new Dictionary<object, object> {
                     { "UserName", txtUserName.Text },
-                    { "Password", txtPassword.Text } };
+                    { "Password", txtPassword.Text },
+                    { "SerialNumber", GetDetails.serial_number } };
                 if (await ApiBase.GetInstance().PostLogin(login))
                 {
                     txtPassword.ResetText();

@@ -50,12 +50,13 @@ namespace PeltaVel.Server
 
         Reply MoneyOperation(Call call)
         {
-            User user = RequireUser(call);
-            JObject data = DecryptBody(user, call.Body, out int opType);
+            Session session = RequireSession(call);
+            User user = session.User;
+            JObject data = DecryptBody(session, call.Body, out int opType);
             if (Queries.TryGetValue(opType, out var query))
             {
                 CheckPersonCode(user, data);
-                return new Reply("", Encrypt(user, query(user, data)));
+                return new Reply("", Encrypt(session, query(user, data)));
             }
             if (!Operations.TryGetValue(opType, out var handler))
                 throw new ServiceException(ErrorType.PAD_OPERATION_REQUEST_PARAM, "Unknown operation.");
@@ -73,7 +74,7 @@ namespace PeltaVel.Server
             };
             State.Transactions.Add(pending);
             var answer = new { Message = plan.Question, TransactionID = pending.TransactionID.ToString(), ConfirmCode = pending.ConfirmCode, OpType = opType.ToString() };
-            return new Reply(plan.Question, Encrypt(user, answer));
+            return new Reply(plan.Question, Encrypt(session, answer));
         }
 
         Reply ConfirmOperation(Call call)

@@ -25,8 +25,17 @@ namespace PeltaVel.Server
         public List<Gift> Gifts = new List<Gift>();
         /// <summary>Every transfer made (TransferActions.cs), for the transfer query.</summary>
         public List<Transfer> Transfers = new List<Transfer>();
-        /// <summary>Login token -> user.</summary>
-        [JsonIgnore] public Dictionary<string, User> Sessions = new Dictionary<string, User>();
+        /// <summary>Device serial number -> RSA private key, XML (RSACryptoServiceProvider.ToXmlString(true)),
+        /// made when the device is first seen and given to every user of it.</summary>
+        public Dictionary<string, string> DeviceKeys = new Dictionary<string, string>();
+        /// <summary>Login token -> the user and the key of the device logged in from.</summary>
+        [JsonIgnore] public Dictionary<string, Session> Sessions = new Dictionary<string, Session>();
+    }
+
+    public class Session
+    {
+        public User User;
+        public string PrivateKey;
     }
 
     public class User
@@ -37,8 +46,6 @@ namespace PeltaVel.Server
         public bool IsActivated;
         public bool IsDisabled;
         public bool IsAgent;
-        /// <summary>RSA private key, XML (RSACryptoServiceProvider.ToXmlString(true)).</summary>
-        public string PrivateKey;
         /// <summary>The last activation code sent, null once used.</summary>
         public string ActivationCode;
         public Profile Profile = new Profile();

@@ -172,11 +172,13 @@ namespace PeltaVel.Server
         }
 
         /// <summary>The logged-in user of the Token header.</summary>
-        public User RequireUser(Call call)
+        public User RequireUser(Call call) => RequireSession(call).User;
+
+        public Session RequireSession(Call call)
         {
             if (string.IsNullOrEmpty(call.Token)) throw new ServiceException(ErrorType.TOKEN_NOT_SPECIFIED, "Please log in first.");
-            if (!State.Sessions.TryGetValue(call.Token, out User user)) throw new ServiceException(ErrorType.INVALID_SESSION, "Your session is not valid; please log in again.");
-            return user;
+            if (!State.Sessions.TryGetValue(call.Token, out Session session)) throw new ServiceException(ErrorType.INVALID_SESSION, "Your session is not valid; please log in again.");
+            return session;
         }
 
         /// <summary>Checks PersonCode where the request carries one.</summary>
@@ -186,16 +188,16 @@ namespace PeltaVel.Server
             if (code != null && code != user.PersonCode) throw new ServiceException(ErrorType.PERSONCODE_NOT_CURRECT, "The person code is not correct.");
         }
 
-        /// <summary>Reads {"Data": encrypted JSON, "OpType": N}.</summary>
-        static JObject DecryptBody(User user, JObject body, out int opType)
+        /// <summary>Reads {"Data": encrypted JSON, "OpType": N} with the key of the session's device.</summary>
+        static JObject DecryptBody(Session session, JObject body, out int opType)
         {
             if (!int.TryParse(Str(body, "OpType"), out opType)) throw new ServiceException(ErrorType.PAD_OPERATION_REQUEST_PARAM, "The operation type is missing.");
             string data = Required(body, "Data");
-            try { return JObject.Parse(OmqSecurity.CryptoHelper.Decrypt(data, user.PrivateKey)); }
+            try { return JObject.Parse(OmqSecurity.CryptoHelper.Decrypt(data, session.PrivateKey)); }
             catch (Exception) { throw new ServiceException(ErrorType.CryptographicException, "The request could not be read with your key."); }
         }
 
-        static string Encrypt(User user, object answer) => OmqSecurity.CryptoHelper.Encrypt(JsonConvert.SerializeObject(answer), user.PrivateKey);
+        static string Encrypt(Session session, object answer) => OmqSecurity.CryptoHelper.Encrypt(JsonConvert.SerializeObject(answer), session.PrivateKey);
 
         /// <summary>Prints the text a real service would send by SMS, and records it.</summary>
         public void SendSms(string mobile, string text)

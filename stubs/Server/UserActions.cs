@@ -18,11 +18,25 @@ namespace PeltaVel.Server
         /// <summary>EditOperation OpType -> handler (gets the user and the decrypted data, returns the message).</summary>
         public readonly Dictionary<int, Func<User, JObject, string>> EditOperations = new Dictionary<int, Func<User, JObject, string>>();
 
-        /// <summary>The login data: the field names of the client's LoginResponseData, with a fresh token.</summary>
-        JObject LoginData(User user)
+        /// <summary>The key of the device with this serial number, made when the device is first seen.</summary>
+        string DeviceKey(string serial)
+        {
+            if (!State.DeviceKeys.TryGetValue(serial, out string key))
+                using (var rsa = new RSACryptoServiceProvider(2048))
+                {
+                    rsa.PersistKeyInCsp = false;
+                    State.DeviceKeys[serial] = key = rsa.ToXmlString(true);
+                }
+            return key;
+        }
+
+        /// <summary>The login data: the field names of the client's LoginResponseData, with a fresh token
+        /// and the key of the device logged in from.</summary>
+        JObject LoginData(User user, string serial)
         {
             string token = Guid.NewGuid().ToString("N");
-            State.Sessions[token] = user;
+            var session = new Session { User = user, PrivateKey = DeviceKey(serial) };
+            State.Sessions[token] = session;
             JObject data = JObject.FromObject(user.Profile);
             data["UserName"] = user.UserName;
             data["Accounts"] = JArray.FromObject(State.Accounts.Where(a => Same(a.Owner, user.UserName)).Select(a => new { a.ID, a.Number, a.Name }));
@@ -32,7 +46,7 @@ namespace PeltaVel.Server
             data["IsDepended"] = false;
             data["SessionPeriod"] = SessionPeriod;
             data["IsAgent"] = user.IsAgent;
-            data["PrivateKey"] = user.PrivateKey;
+            data["PrivateKey"] = session.PrivateKey;
             data["HasEncryption"] = true;
             return data;
         }
@@ -41,7 +55,7 @@ namespace PeltaVel.Server
         {
             User user = CheckCredentials(call.Body);
             if (!user.IsActivated) throw new ServiceException(ErrorType.USER_IS_NOT_ACTIVATED, "This user is not activated yet; enter the activation code sent to your mobile.");
-            return new Reply($"Welcome {user.Profile.FullName}.", LoginData(user));
+            return new Reply($"Welcome {user.Profile.FullName}.", LoginData(user, Required(call.Body, "SerialNumber")));
         }
 
         Reply ForgetPassword(Call call)
@@ -93,11 +107,6 @@ namespace PeltaVel.Server
             }
             account.Owner = user.UserName;
             user.Hasad = new HasadInfo { Mobile = user.Profile.Mobile };
-            using (var rsa = new RSACryptoServiceProvider(2048))
-            {
-                rsa.PersistKeyInCsp = false;
-                user.PrivateKey = rsa.ToXmlString(true);
-            }
             State.Users.Add(user);
             SendActivationCode(user);
             return new Reply($"You are registered with account {account.Number}. An activation code was sent to your mobile number.");
@@ -121,7 +130,7 @@ namespace PeltaVel.Server
             string personCode = Str(body, "PersonCode");
             if (!string.IsNullOrEmpty(personCode)) user.PersonCode = personCode;
 
-            string serial = Str(body, "SerialNumber");
+            string serial = Required(body, "SerialNumber");
             Device device = user.Devices.FirstOrDefault(d => d.SerialNumber == serial);
             if (device == null)
             {
@@ -134,7 +143,7 @@ namespace PeltaVel.Server
             device.OSVersion = Str(body, "OSVersion");
             device.Description = Str(body, "Description");
             device.IsDisable = false;
-            return new Reply("Your device was activated.", LoginData(user));
+            return new Reply("Your device was activated.", LoginData(user, serial));
         }
 
         /// <summary>The lists getDirectory sends, each in the file the program ships (src/Resources) and
@@ -188,8 +197,9 @@ namespace PeltaVel.Server
 
         Reply EditOperation(Call call)
         {
-            User user = RequireUser(call);
-            JObject data = DecryptBody(user, call.Body, out int opType);
+            Session session = RequireSession(call);
+            User user = session.User;
+            JObject data = DecryptBody(session, call.Body, out int opType);
             if (!EditOperations.TryGetValue(opType, out var handler))
                 throw new ServiceException(ErrorType.PAD_OPERATION_REQUEST_PARAM, "Unknown operation.");
             return new Reply(handler(user, data));

@@ -113,19 +113,34 @@ namespace PeltaVel.Tests
             Assert.Equal("4321", Ahmed.PersonCode);
         }
 
-        [Fact]
-        public void BalanceListIsBuiltFromTheAnswer()
+        /// <summary>Logs in, asks for the balance with the person code and gives the list back.</summary>
+        private usrDisplayBalance Balance(string user, string password, string personCode)
         {
-            LogIn("ahmed", "Pass@123");
+            LogIn(user, password);
             usrDisplayBalance screen = Screen<usrDisplayBalance>("btnDisplayBalance_Click");
-            AnswerConfirm("1234");
+            AnswerConfirm(personCode);
             Run(screen, "btnDoChange_Click");
             Service.Until(() => screen.lstBalance.Items.Count > 0);
-
-            Assert.Equal(new[] { "Currency", "Debit", "Credit" }, screen.lstBalance.Columns.Select(c => c.HeaderText));
-            Assert.Equal(new[] { "YER", "0", "500,000" }, ((ListView)screen.lstBalance).Items[0].SubItems.Cast<ListViewItem.ListViewSubItem>().Select(s => s.Text));
-            Assert.Equal(3, screen.lstBalance.Items.Count);
             MoodBase.LogOutUser();
+            return screen;
+        }
+
+        private static string[] FirstRow(usrDisplayBalance screen)
+        {
+            return ((ListView)screen.lstBalance).Items[0].SubItems.Cast<ListViewItem.ListViewSubItem>().Select(s => s.Text).ToArray();
+        }
+
+        [Fact]
+        public void BalanceListIsBuiltFromTheAnswerForEachUserOfTheMachine()
+        {
+            usrDisplayBalance screen = Balance("ahmed", "Pass@123", "1234");
+            Assert.Equal(new[] { "Currency", "Debit", "Credit" }, screen.lstBalance.Columns.Select(c => c.HeaderText));
+            Assert.Equal(new[] { "YER", "0", "500,000" }, FirstRow(screen));
+            Assert.Equal(3, screen.lstBalance.Items.Count);
+
+            // The key is the device's: the next user of the machine and the first again are answered.
+            Assert.Equal(new[] { "YER", "0", "200,000" }, FirstRow(Balance("sara", "Pass@456", "5678")));
+            Assert.Equal(new[] { "YER", "0", "500,000" }, FirstRow(Balance("ahmed", "Pass@123", "1234")));
         }
 
         [Fact]

@@ -71,7 +71,7 @@ namespace PeltaVel.Tests
         {
             string keyFile = MoodBase.GetLocalPath(OmqSecurity.Keys.KeyFile);
             LogIn("ahmed", "Pass@123");
-            Assert.Equal(service.State.Users.Single(u => u.UserName == "ahmed").PrivateKey, File.ReadAllText(keyFile));
+            Assert.Equal(service.State.DeviceKeys[Classes.Machine.GetDetails.serial_number], File.ReadAllText(keyFile));
             MoodBase.LogOutUser();
 
             File.WriteAllText(keyFile, "kept");
