@@ -104,12 +104,12 @@ namespace PeltaVel
          
         private void btnOk_Click(object sender, EventArgs e)
         {
-            // When validation fails, both values go back to EMPTY and the result becomes Cancel,
-            // so no partial input is handed out.
+            // When validation fails, both values go back to EMPTY, so no partial input is handed
+            // out, and the dialog stays open for the user to correct the input.
             if (!MoodBase.IsValidSuccess(new Control[] { txtReason, txtCode }, null))
             {
                 ResetCodeReason();
-                DialogResult = DialogResult.Cancel;
+                DialogResult = DialogResult.None;
                 return;
             }
 
@@ -214,7 +214,8 @@ namespace PeltaVel
             // btnOk
             // 
             btnOk.Cursor = Cursors.Hand;
-            btnOk.DialogResult = DialogResult.OK;
+            // None: the click handler sets OK once the input is valid, so invalid input keeps the dialog open.
+            btnOk.DialogResult = DialogResult.None;
             resources.ApplyResources(btnOk, "btnOk");
             btnOk.ForeColor = Color.White;
             btnOk.Name = "btnOk";

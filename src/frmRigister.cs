@@ -93,12 +93,15 @@ namespace PeltaVel
         }
 
         /// <summary>
-        /// Each call attaches one more Click handler to every button in pnlButtons. Designer
+        /// The first call attaches a Click handler to every button in pnlButtons. Designer
         /// handlers were attached first, so they run first: in case "N", `current` has already been
         /// advanced by btnNext_Click.
         /// </summary>
+        bool buttonsAttached;
         void changeVisibleButtons()
         {
+            if (buttonsAttached) return;
+            buttonsAttached = true;
             foreach (myButtons btn in pnlButtons.Controls)
             {
                 btn.Click += (c, e) =>

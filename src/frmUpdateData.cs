@@ -171,8 +171,8 @@ namespace PeltaVel
 
                 if (!result.isDone) return result.isDone;
 
-                // Members are bound at run time. A missing member throws, is caught below and
-                // returns false. Lists saved before that point stay saved.
+                // Members are bound at run time. A missing member throws, is caught and shown
+                // below and returns false. Lists saved before that point stay saved.
                 dynamic x = result.resultModel.Data;
                 ChangeListState(SaveToXml<List<CityModel>>(x.Cities, "City.xml"), 5);
 
@@ -202,6 +202,7 @@ namespace PeltaVel
             }
             catch (Exception ex)
             {
+                MoodBase.DoMessageBox(ex.Message, lng.Info, MessageBoxButtons.OK, RadMessageIcon.Info);
                 return false;
             }
             finally

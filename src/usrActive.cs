@@ -95,9 +95,10 @@ namespace PeltaVel
         {
             // Remaining time is recomputed from the saved start on each tick. For example, with
             // min = 30 and 12:30 elapsed, it shows "00:17:30".
-            lblTime.Text = (TimeSpan.FromMinutes(min) - (DateTime.Now - startTime)).ToString(@"hh\:mm\:ss");
-            // The end is detected on the formatted text rather than the TimeSpan.
-            if (lblTime.Text == "00:00:00")
+            TimeSpan left = TimeSpan.FromMinutes(min) - (DateTime.Now - startTime);
+            lblTime.Text = left.ToString(@"hh\:mm\:ss");
+            // The end is the last second, or any time past it when ticks were missed.
+            if (left < TimeSpan.FromSeconds(1))
             {
                 Settings.Default.isTimer = false;
                 Settings.Default.startTimer = "";
@@ -223,17 +224,19 @@ namespace PeltaVel
         }
 
         /// <summary>
-        /// Both buttons have TabStop off. Focus moves from personal code to Activate and back to
-        /// user name, forming a loop.
+        /// Both buttons have TabStop off. Tabbing moves focus from personal code to Activate and
+        /// back to user name, forming a loop; a click takes focus where the user clicked.
         /// </summary>
         private void txtPcode1_Leave(object sender, EventArgs e)
         {
-            btnActive.Focus();
+            if (MouseButtons == MouseButtons.None)
+                btnActive.Focus();
         }
 
         private void btnActive_Leave(object sender, EventArgs e)
         {
-            txtUserName.Focus();
+            if (MouseButtons == MouseButtons.None)
+                txtUserName.Focus();
         }
     }
 }

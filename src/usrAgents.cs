@@ -118,8 +118,9 @@ namespace PeltaVel
                 txtNameIn.TextChanged += (c, e) => Event_ChangedTexted(txtNameIn, gridViewAgentIn);
                 txtNameOut.TextChanged += (c, e) => Event_ChangedTexted(txtNameOut, gridViewAgentOut);
             }
-            catch
+            catch (Exception ex)
             {
+                MoodBase.DoMessageBox(ex.Message, lng.Error, MessageBoxButtons.OK, Telerik.WinControls.RadMessageIcon.Error);
             }
         }
         /// <summary>
@@ -170,7 +171,8 @@ namespace PeltaVel
                     e.Row.Cells["TheName"].Value = name.getTitle();
                 }
                 object addressname = e.Row.Cells["Address"].Value;
-                if (addressname != null && addressname is PeltaVel.Classes.LocalizeModel)
+                // Only the agents-out grid has a TheAddress column.
+                if (addressname != null && addressname is PeltaVel.Classes.LocalizeModel && e.Row.ViewTemplate.Columns.Contains("TheAddress"))
                 {
                     PeltaVel.Classes.LocalizeModel address = (PeltaVel.Classes.LocalizeModel)addressname;
                     e.Row.Cells["TheAddress"].Value = address.getTitle();

@@ -93,8 +93,8 @@ namespace PeltaVel
                 this.btnAmolat.Image = PeltaVel.Properties.Resources.brokerage_icon;
                 #endregion CreateColumns
             }
-            catch
-            { }
+            catch (Exception ex)
+            { MoodBase.DoMessageBox(ex.Message, lng.Error, MessageBoxButtons.OK, Telerik.WinControls.RadMessageIcon.Error); }
         }
         #endregion Constructor, Singleton
 

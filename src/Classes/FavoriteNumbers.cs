@@ -122,8 +122,9 @@ namespace PeltaVel.Classes
         {
             btnToggle.ToggleStateChanging += (object sndr, StateChangingEventArgs args) =>
             {
-                // Invalid or empty text cancels the change, so the star cannot move without a
-                // number.
+                // The star follows the text when TextChanged sets it. Otherwise invalid or empty
+                // text cancels the change, so the star cannot move without a number.
+                if (isrunchack) return;
                 if (!MoodBase.IsValidSuccess(new Control[] { txtBox }, null)) { args.Cancel = true; return; }
                 if (string.IsNullOrEmpty(txtBox.Text)) { args.Cancel = true; return; }
                 // On means remove and Off means add. The toggle moves only if the file operation

@@ -132,14 +132,16 @@ namespace PeltaVel.CustomTools
                 // Alpha 190 of 255 draws the points as slightly translucent black.
                 giftPoint.ForeColor = System.Drawing.Color.FromArgb(190, 0, 0, 0);
                 giftName.ForeColor = System.Drawing.Color.Black;
-                // The picture is fetched only while this element has none, and once set it is kept
-                // on later syncs. The same image is also stored on the gift as ImageMap.
-                if (giftImage.BackgroundImage == null)
+                // The picture is fetched only while the gift has none, and once stored on the gift
+                // as ImageMap it is kept on later syncs. A tile bound to another gift meanwhile
+                // keeps its own picture.
+                giftImage.BackgroundImage = gift.ImageMap;
+                if (gift.ImageMap == null)
                 {
                     var f = await MoodBase.LoadImageFromUrl(gift.Image, gift.GiftTypeID, gift.CardType);
-                    giftImage.BackgroundImage = f;
                     gift.ImageMap = f;
-                 
+                    if (Data.DataBoundItem == gift)
+                        giftImage.BackgroundImage = f;
                 }
 
             }

@@ -85,14 +85,16 @@ namespace PeltaVel.Tests
             return Field<Control>(details, "pnlLayoutCountrols").Controls.Cast<Control>().Single(c => c.AccessibleDescription == description).Text;
         }
 
-        /// <summary>Answers the next reason dialog with the reason and person code.</summary>
+        /// <summary>Answers the next reason dialog: OK while empty, which keeps it open, then the reason and person code.</summary>
         private void AnswerReason(string reason, string code)
         {
             EventHandler idle = null;
+            frmReason tried = null;
             answer = idle = (sender, e) =>
             {
                 frmReason form = Application.OpenForms.OfType<frmReason>().FirstOrDefault(f => f.Visible);
                 if (form == null) return;
+                if (form != tried) { tried = form; form.btnOk.PerformClick(); return; }
                 Application.Idle -= idle;
                 Field<Control>(form, "txtReason").Text = reason;
                 form.txtCode.Text = code;

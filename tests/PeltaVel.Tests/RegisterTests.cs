@@ -114,6 +114,13 @@ namespace PeltaVel.Tests
                 Assert.Equal(i < 3 ? 30 : 24 * 60, Field<int>(active, "min"));
             }
             Assert.Equal(3, service.State.Sms.Count(s => s.Text.Contains("activation")));
+
+            // The computer slept through the day's wait: the next tick ends it.
+            usrActive slept = Activation("sara", "Pass@456", "", "");
+            typeof(usrActive).GetField("startTime", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(slept, DateTime.Now.AddHours(-27));
+            Run(slept, "time_Tick");
+            Assert.True(Field<Control>(slept, "btnResend").Enabled);
+            Assert.Equal(0, Properties.Settings.Default.count);
         }
 
         [Fact]
