@@ -33,12 +33,22 @@ namespace PeltaVel.UC
         private void lnkHelp_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             MoodBase.StartLoading(frmHome.GetInstance());
-            // Uses the shell, so the extracted file opens in its registered default viewer.
-            Process.Start(e.Link.LinkData as string);
-            // Blocks the UI thread for 750 ms so the loading indicator stays visible while the
-            // viewer starts, because Process.Start returns once the process launches.
-            Thread.Sleep(750);
-            MoodBase.EndLoading(frmHome.GetInstance());
+            try
+            {
+                // Uses the shell, so the extracted file opens in its registered default viewer.
+                Process.Start(e.Link.LinkData as string);
+                // Blocks the UI thread for 750 ms so the loading indicator stays visible while the
+                // viewer starts, because Process.Start returns once the process launches.
+                Thread.Sleep(750);
+            }
+            catch (System.Exception ex)
+            {
+                MoodBase.DoMessageBox(ex.Message, Language.lng.Error, MessageBoxButtons.OK, Telerik.WinControls.RadMessageIcon.Error);
+            }
+            finally
+            {
+                MoodBase.EndLoading(frmHome.GetInstance());
+            }
         }
         #endregion
 

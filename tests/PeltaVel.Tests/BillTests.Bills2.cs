@@ -34,11 +34,12 @@ namespace PeltaVel.Tests
             decimal before = Balance;
 
             Choose(region, "Aden Water");
+            Choose(Field<ComboBox>(screen, "cmbTypeAgreement"), Language.lng.agreementbusiness);
             screen.txtAmount.Text = "2000";
             Pay(screen, "123456");
 
             Assert.Equal(before - 2000, Balance);
-            Assert.Equal(new object[] { "2", "1", "123456", "101" }, new object[] { (string)sent[0]["RegionNo"], (string)sent[0]["LineType"], (string)sent[0]["MobileNumber"], (string)sent[0]["AccountID"] });
+            Assert.Equal(new object[] { "2", "2", "123456", "101" }, new object[] { (string)sent[0]["RegionNo"], (string)sent[0]["LineType"], (string)sent[0]["MobileNumber"], (string)sent[0]["AccountID"] });
             Assert.Equal("", screen.txtAmount.Text);
         }
 

@@ -1,8 +1,11 @@
 using System;
+using System.Globalization;
 using System.IO;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using PeltaVel.Classes;
+using PeltaVel.Models.MyModels;
 using PeltaVel.Server;
 using PeltaVel.UC.usLayoutGrid;
 using PeltaVel.UC.usServiceHasad;
@@ -99,8 +102,12 @@ namespace PeltaVel.Tests
             Field<DateTimePicker>(screen, "pkrStartDate").Value = new DateTime(2024, 2, 1);
             Field<DateTimePicker>(screen, "pkrEndDate").Value = new DateTime(2024, 3, 9);
             screen.txtCode.Text = "1234";
+            // An Arabic user's pickers show the dates in the Hijri calendar; the request carries the dates themselves.
+            CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("ar");
             screen.btnPayment.PerformClick();
             Service.Until(() => usrPaymentLayout.GetInstance.Controls.OfType<usrReportGridHasad>().Any() && LoadData.WaitingBar.Parent == null);
+            Thread.CurrentThread.CurrentCulture = culture;
 
             usrReportGridHasad report = usrPaymentLayout.GetInstance.Controls.OfType<usrReportGridHasad>().Single();
             RadGridView grid = Field<RadGridView>(report, "gridReportData");
@@ -123,6 +130,10 @@ namespace PeltaVel.Tests
                 MoodBase.ChooseFile = (dialog, owner) => dialog.ShowDialog(owner);
                 File.Delete(file);
             }
+
+            // A statement with no rows is not exported.
+            Run(new usrReportGridHasad(new GiftStatementResponse.GiftElement[0], new ModelParamReportHasad()), "btnSavePDF_Click");
+            Assert.Equal(Language.lng.notdata, service.Messages.Last());
         }
     }
 }

@@ -115,6 +115,19 @@ namespace PeltaVel.Tests
             Assert.DoesNotContain("2024/05/01", pdf);
         }
 
+        private void ChooseDeposit()
+        {
+            EventHandler idle = null;
+            answer = idle = (sender, e) =>
+            {
+                frmChooseTypeNotice choose = Application.OpenForms.OfType<frmChooseTypeNotice>().FirstOrDefault(f => f.Visible);
+                if (choose == null) return;
+                Application.Idle -= idle;
+                choose.btnDeposit.PerformClick();
+            };
+            Application.Idle += idle;
+        }
+
         [Fact]
         public void ANoticeOfTheSelectedLineStatesItsAmountInWords()
         {
@@ -132,19 +145,18 @@ namespace PeltaVel.Tests
 
             // A transfer to another account may print the receiver's deposit notice instead.
             grid.CurrentRow = grid.Rows[3];
-            EventHandler idle = null;
-            answer = idle = (sender, e) =>
-            {
-                frmChooseTypeNotice choose = Application.OpenForms.OfType<frmChooseTypeNotice>().FirstOrDefault(f => f.Visible);
-                if (choose == null) return;
-                Application.Idle -= idle;
-                choose.btnDeposit.PerformClick();
-            };
-            Application.Idle += idle;
+            ChooseDeposit();
             print.PerformClick();
             pdf = Pdf();
             Assert.Contains(Language.lng.Depositnotice, pdf);
             Assert.Contains("Amount in words: Twenty thousand Yemeni Rial", pdf);
+
+            // In Arabic the receiver's name is read from the notes, and notes without it keep the notice's name.
+            File.Delete(file);
+            Properties.Settings.Default.lang = "ar";
+            ChooseDeposit();
+            try { print.PerformClick(); } finally { Properties.Settings.Default.lang = "en"; }
+            Assert.Contains(Language.lng.Depositnotice, Pdf());
 
             grid.CurrentRow = grid.Rows[4];
             Assert.False(print.Visible);

@@ -24,6 +24,7 @@ namespace PeltaVel.UC.usLayoutGrid
 
         private void btnPrintNotice_Click(object sender, EventArgs e)
         {
+            System.Globalization.CultureInfo culture = System.Threading.Thread.CurrentThread.CurrentCulture;
             var curtRow = gridReportData.SelectedRows[0];
             if (string.IsNullOrWhiteSpace(curtRow.Cells["Credit"].Value.ToString()) &&
                 curtRow.Cells["Reference"].Value.ToString().First() == '8')
@@ -45,10 +46,13 @@ namespace PeltaVel.UC.usLayoutGrid
                     if (PeltaVel.Properties.Settings.Default.lang == "ar")
                         getReportAfterEdit(repArg, "الى حساب:", "رقم");
                 }
-                MoodBase.StartExportFile(this, (IReportDocument)repArg);
+                // A closed or cancelled choice exports nothing.
+                if (dialogResult == DialogResult.No || dialogResult == DialogResult.Yes)
+                    MoodBase.StartExportFile(this, (IReportDocument)repArg);
             }
             else
                 MoodBase.StartExportFile(this, (IReportDocument)initNotic(gridReportData.SelectedRows[0]));
+            System.Threading.Thread.CurrentThread.CurrentCulture = culture;
 
         }
 

@@ -19,7 +19,7 @@ namespace PeltaVel.UC.usLayoutGrid
             dynamic json_decrypted;
             json_decrypted = MoodBase.GetInstanceReport(ReportType.Notice);
 
-            // This culture stays set on the calling thread after the method returns.
+            // This culture stays set on the calling thread until the export restores the user's.
             Thread.CurrentThread.CurrentCulture = new CultureInfo("en");
             var Value = "";
 

@@ -125,16 +125,20 @@ namespace PeltaVel.UC.usLayoutGrid
 
         private void btnSavePDF_Click(object sender, System.EventArgs e)
         {
+            System.Globalization.CultureInfo culture = System.Threading.Thread.CurrentThread.CurrentCulture;
             MoodBase.StartExportFile(this, initReport());
+            System.Threading.Thread.CurrentThread.CurrentCulture = culture;
         }
 
         private object getReportAfterEdit(object report, string startWord, string endWord)
         {
             dynamic reportDoc = report;
             int lngPoint1 = reportDoc.ReportParameters["Notes"].Value.IndexOf(startWord) + startWord.Length;
-            int lngPoint2 = reportDoc.ReportParameters["Notes"].Value.IndexOf(endWord, lngPoint1);
+            int lngPoint2 = lngPoint1 < startWord.Length ? -1 : reportDoc.ReportParameters["Notes"].Value.IndexOf(endWord, lngPoint1);
 
-            reportDoc.ReportParameters["AccountName"].Value = PeltaVel.Language.lng.Mr + " " + reportDoc.ReportParameters["Notes"].Value.Substring(lngPoint1, lngPoint2 - lngPoint1);
+            // Notes without both words keep the account name the notice already has.
+            if (lngPoint2 >= 0)
+                reportDoc.ReportParameters["AccountName"].Value = PeltaVel.Language.lng.Mr + " " + reportDoc.ReportParameters["Notes"].Value.Substring(lngPoint1, lngPoint2 - lngPoint1);
             return (report);
         }
     }

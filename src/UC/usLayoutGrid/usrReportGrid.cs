@@ -59,8 +59,7 @@ namespace PeltaVel.UC.usLayoutGrid
             // only the first entry equal to that item.
             BP.Remove(model.ToList().First());
             databaseReport.accountDataset.DataSource = BP;
-            // The culture change is not restored, so it stays in effect for everything later run
-            // on this thread.
+            // The export restores the user's culture once the file is written.
             Thread.CurrentThread.CurrentCulture = new CultureInfo("en");
 
             databaseReport.ReportParameters["Credit"].Value = gridReportData.Columns["Credit"].HeaderText;

@@ -78,7 +78,7 @@ namespace PeltaVel.UC.usLayoutGrid
             report.accountDataset.DataSource = dataSource;
 
             // Set before CurrentDate is formatted: the "/" in "yyyy/MM/dd" takes the current
-            // culture's date separator and calendar.
+            // culture's date separator and calendar. The export restores the user's culture.
             System.Threading.Thread.CurrentThread.CurrentCulture = new CultureInfo("en");
             // These titles were set on the grid in Load, so export depends on Load having bound
             // data.
@@ -99,7 +99,15 @@ namespace PeltaVel.UC.usLayoutGrid
 
         private void btnSavePDF_Click(object sender, EventArgs e)
         {
+            // With no rows there is nothing to export, as the grid's "no data" text says.
+            if (model == null || model.Length == 0)
+            {
+                MoodBase.DoMessageBox(Language.lng.notdata, Language.lng.Error, MessageBoxButtons.OK, Telerik.WinControls.RadMessageIcon.Error);
+                return;
+            }
+            CultureInfo culture = System.Threading.Thread.CurrentThread.CurrentCulture;
             MoodBase.StartExportFile(this,initHasadReport());
+            System.Threading.Thread.CurrentThread.CurrentCulture = culture;
         }
     }
 }

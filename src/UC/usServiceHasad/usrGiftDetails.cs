@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using System.Drawing;
-using System.Threading.Tasks;
 using System.Windows.Forms;
 using PeltaVel.Classes;
 using PeltaVel.CustomTools;
@@ -55,7 +54,7 @@ namespace PeltaVel.UC.usServiceHasad
             lblNotesData.Text = gift.Description;
             lblPointsData.Text = gift.OfferElement.GiftPoint;
 
-            Task.Run(() => pnlImage.BackgroundImage = gift.ImageMap);
+            pnlImage.BackgroundImage = gift.ImageMap;
             pnlImage.Refresh();
             // Load shows the phone box for any type other than "1", but the click handler sends a
             // request only for types "1", "2" and "3".

@@ -27,8 +27,8 @@ namespace PeltaVel.UC.usServiceHasad
                     return;
                 var dic = new System.Collections.Generic.Dictionary<object, object>
                 {
-                    {"FromDate", string.Format("{0:yyyy/MM/dd}", pkrStartDate.Text)},
-                    {"ToDate", string.Format("{0:yyyy/MM/dd}", pkrEndDate.Text)},
+                    {"FromDate", string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:yyyy/MM/dd}", pkrStartDate.Value)},
+                    {"ToDate", string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:yyyy/MM/dd}", pkrEndDate.Value)},
                     {"PersonCode", txtCode.Text}
                 };
                 frmConfirmBox.PersonCode = txtCode.Text;

@@ -89,7 +89,7 @@ namespace PeltaVel.UC.usServicePaymentBills
                         },
                         {
                             "LineType",
-                            1
+                            this.cmbTypeAgreement.SelectedValue ?? 1
                         },
                         {
                             "RegionNo",

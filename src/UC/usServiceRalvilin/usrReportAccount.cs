@@ -42,14 +42,14 @@ namespace PeltaVel.UC.usServiceRalvilin
                 {
                     return;
                 }
-                // The dates are sent as the pickers' Text. A format specifier has no effect on a
-                // string, so the picker's display format decides the text the request carries.
+                // The dates are sent as the pickers' dates in year/month/day form, whatever the
+                // display format and the user's calendar.
                 var para = new Dictionary<object, object>
                 {
                     { "AccountID", cmbAccount.SelectedValue.ToString() },
                     { "CurrencyID", cmbCurrency.SelectedValue.ToString()},
-                    { "FromDate", $"{dateTimePickerStart.Text:yyyy/MM/dd}" },
-                    { "ToDate", $"{dateTimePickerEnd.Text:yyyy/MM/dd}" },
+                    { "FromDate", dateTimePickerStart.Value.ToString("yyyy/MM/dd", System.Globalization.CultureInfo.InvariantCulture) },
+                    { "ToDate", dateTimePickerEnd.Value.ToString("yyyy/MM/dd", System.Globalization.CultureInfo.InvariantCulture) },
                     { "PersonCode", txtCode.Text }
                 };
                 frmConfirmBox.PersonCode = txtCode.Text;
