@@ -92,12 +92,12 @@ namespace PeltaVel
             changeVisibleButtons();
         }
 
+        bool buttonsAttached;
         /// <summary>
         /// The first call attaches a Click handler to every button in pnlButtons. Designer
         /// handlers were attached first, so they run first: in case "N", `current` has already been
         /// advanced by btnNext_Click.
         /// </summary>
-        bool buttonsAttached;
         void changeVisibleButtons()
         {
             if (buttonsAttached) return;
